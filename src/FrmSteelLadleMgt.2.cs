@@ -50,7 +50,6 @@ namespace Core.IxvoZa.Client.BelraNix
             }
         }
         #region 设计器自动生成代码
-        private System.ComponentModel.IContainer components = null;
         private bool bReadOnly = false;
         private bool bShow = true;
 

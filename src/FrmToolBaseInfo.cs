@@ -24,7 +24,7 @@ namespace Core.IxvoZa.Client.BelraNix
         {
             FrmToolRepairPositionInfo frm = new FrmToolRepairPositionInfo();
             frm.Tag = this;
-            frm.dt = (System.Data.DataTable)cboQToolType.DataSource;
+            frm.DataTable = (System.Data.DataTable)cboQToolType.DataSource;
             frm.ShowDialog(); 
         }
         private void InitCmbBox()

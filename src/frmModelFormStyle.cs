@@ -228,6 +228,19 @@ namespace Core.IxvoZa.Client.BelraNix
             catch (Exception ex) { Console.WriteLine(ex.Message); }
         }
 
+        /// <summary>
+        /// 控件可用状态改变时，重新设定随可用状态变化的样式
+        /// </summary>
+        private void AllEnabledChanged(object sender, EventArgs e)
+        {
+            if (sender is Infragistics.Win.UltraWinEditors.UltraComboEditor)
+                SetUltraComboEditorStyle((Infragistics.Win.UltraWinEditors.UltraComboEditor)sender);
+            else if (sender.GetType().Name == "UltraTextEditor")
+                SetUltraTextEditorStyle((Infragistics.Win.UltraWinEditors.UltraTextEditor)sender);
+            else if (sender.GetType().Name == "TextBox")
+                SetTextBoxStyle((System.Windows.Forms.TextBox)sender);
+        }
+
         #region 各控件样式设定函数
         /// <summary>
         /// UltraGroupBox控件样式设定

@@ -264,7 +264,7 @@ namespace Core.IxvoZa.Client.BelraNix
                 // that order.
                 P_arlstNew.Add("order by BASENAME");
 
-                DataSet DS = this.QueryArray("Core.IxvoZa.Server.BelraNix.LadleManager", "GetFactory", P_arlstNew);
+                DataSet DS = this.QueryArray("Core.IxvoZa.Server.BelraNix.LadleManager", "GetFactory", new object[] { P_arlstNew });
 
                 if (DS.Tables[0].Rows.Count > 0)
                 {
