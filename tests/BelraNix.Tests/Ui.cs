@@ -1,0 +1,132 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Core.IxvoZa.Server;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace BelraNix.Tests
+{
+    /// <summary>Runs test bodies on one UI thread, opens screens through the shell, answers modal boxes.</summary>
+    public static class Ui
+    {
+        private static Thread _thread;
+        private static readonly System.Collections.Concurrent.BlockingCollection<Action> Work = new System.Collections.Concurrent.BlockingCollection<Action>();
+        private static BelraNix.Shell.MainForm _shell;
+        private static readonly HashSet<Form> Answered = new HashSet<Form>();
+
+        /// <summary>Texts of the modal boxes answered during the last Run.</summary>
+        public static readonly List<string> Messages = new List<string>();
+
+        /// <summary>Answers of the next modal boxes, in order; when none is left, OK (or Yes).</summary>
+        public static readonly Queue<DialogResult> Answers = new Queue<DialogResult>();
+
+        /// <summary>What to do with the next modal form that is not a message box (fill it in, click its button).</summary>
+        public static readonly Queue<Action<Form>> Dialogs = new Queue<Action<Form>>();
+
+        public static void Run(Action body)
+        {
+            if (_thread == null)
+            {
+                _thread = new Thread(() => { foreach (Action a in Work.GetConsumingEnumerable()) a(); });
+                _thread.SetApartmentState(ApartmentState.STA);
+                _thread.IsBackground = true;
+                _thread.Start();
+            }
+            Exception error = null;
+            ManualResetEvent done = new ManualResetEvent(false);
+            Work.Add(() =>
+            {
+                Messages.Clear();
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+                timer.Tick += delegate { AnswerModal(); };
+                timer.Start();
+                try { body(); }
+                catch (Exception ex) { error = ex; }
+                finally
+                {
+                    timer.Stop();
+                    foreach (Form f in OpenForms())
+                        if (!(f is BelraNix.Shell.MainForm))
+                            f.Dispose();
+                    Answers.Clear();
+                    Dialogs.Clear();
+                    Answered.Clear();
+                    done.Set();
+                }
+            });
+            done.WaitOne();
+            if (error != null)
+                throw new Exception(error.Message, error);
+        }
+
+        /// <summary>Opens a screen through the shell's menu line, as a user does.</summary>
+        public static T Open<T>() where T : Form
+        {
+            if (_shell == null)
+            {
+                _shell = new BelraNix.Shell.MainForm();
+                _shell.Show();
+            }
+            T form = (T)_shell.Open(typeof(T).Name);
+            Application.DoEvents();
+            return form;
+        }
+
+        public static BelraNix.Shell.MainForm Shell { get { return _shell; } }
+
+        public static void Pump()
+        {
+            for (int i = 0; i < 5; i++)
+                Application.DoEvents();
+        }
+
+        private static List<Form> OpenForms()
+        {
+            List<Form> forms = new List<Form>();
+            foreach (Form f in Application.OpenForms)
+                forms.Add(f);
+            return forms;
+        }
+
+        private static void AnswerModal()
+        {
+            foreach (Form f in OpenForms())
+            {
+                if (!f.Modal || !f.Visible)
+                    continue;
+                if (f.GetType().Name == "MessageBoxForm")
+                {
+                    FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    Messages.Add(text != null ? (string)text.GetValue(f) : f.Text);
+                    DialogResult answer = Answers.Count > 0 ? Answers.Dequeue() : DialogResult.OK;
+                    FieldInfo buttons = f.GetType().GetField("msgbox_buttons", BindingFlags.NonPublic | BindingFlags.Instance);
+                    if (answer == DialogResult.OK && buttons != null && (MessageBoxButtons)buttons.GetValue(f) == MessageBoxButtons.YesNo)
+                        answer = DialogResult.Yes;
+                    f.DialogResult = answer;
+                }
+                else if (Dialogs.Count > 0 && Answered.Add(f))
+                    Dialogs.Dequeue()(f);
+                return;
+            }
+        }
+    }
+
+    /// <summary>Rows a test makes and reads, straight in the database.</summary>
+    public static class Sql
+    {
+        public static int Exec(string sql, params object[] values)
+        {
+            return Db.Execute(sql, values);
+        }
+
+        public static DataTable Rows(string sql, params object[] values)
+        {
+            return Db.Query(sql, values);
+        }
+    }
+}
