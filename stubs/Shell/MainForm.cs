@@ -118,6 +118,8 @@ namespace BelraNix.Shell
         [STAThread]
         public static void Main(string[] args)
         {
+            // The plant's clients run with Chinese regional settings; the screens format dates that way.
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("zh-CN");
             int user = Array.IndexOf(args, "--user");
             if (user >= 0 && user + 1 < args.Length)
                 ClientUserInfo.CurrentUser = args[user + 1];

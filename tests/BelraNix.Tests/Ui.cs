@@ -34,6 +34,7 @@ namespace BelraNix.Tests
             {
                 _thread = new Thread(() => { foreach (Action a in Work.GetConsumingEnumerable()) a(); });
                 _thread.SetApartmentState(ApartmentState.STA);
+                _thread.CurrentCulture = new System.Globalization.CultureInfo("zh-CN");
                 _thread.IsBackground = true;
                 _thread.Start();
             }
