@@ -80,6 +80,27 @@ namespace BelraNix.Tests
 
         public static BelraNix.Shell.MainForm Shell { get { return _shell; } }
 
+        /// <summary>A control or other private field of a screen, by its designer name.</summary>
+        public static T Get<T>(object form, string field)
+        {
+            for (Type t = form.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+                if (f != null)
+                    return (T)f.GetValue(form);
+            }
+            throw new MissingFieldException(form.GetType().Name, field);
+        }
+
+        /// <summary>The texts of one column of a grid, joined with ';'.</summary>
+        public static string Column(Infragistics.Win.UltraWinGrid.UltraGrid grid, string key)
+        {
+            List<string> texts = new List<string>();
+            foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in grid.Rows)
+                texts.Add(row.Cells[key].Text);
+            return string.Join(";", texts);
+        }
+
         public static void Pump()
         {
             for (int i = 0; i < 5; i++)
