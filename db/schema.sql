@@ -229,11 +229,14 @@ create table DEV_ZKC_BASE_INFO (
 -- Steel-ladle sends and the converter heats' shifts (FrmPotSendSuccesful, frmpotrank); J# is the
 -- journal copy of STL_BOF_OPTINFO, its name quoted because PostgreSQL names cannot hold '#'
 create table DEV_TOOLSENDDETAIL (
+    SENDID numeric,
     SENDTOOLNAME varchar,
     SENDTOOLID varchar,
     SENDOVENID varchar,
+    SENDOVENSEATID varchar,
     SENDGRADE varchar,
-    SENDTIME date
+    SENDTIME date,
+    RECEIVETIME date
 );
 
 create table STL_BOF_OPTINFO (
@@ -248,7 +251,55 @@ create table "j#stl_bof_optinfo" (
     OPTDATE date
 );
 
+-- A steel ladle's use cycles (sent to a converter .. cast), read by the use history (frmworkhis)
+-- and the send / arrival dialog (frmPotSendArrivall)
 create table DEV_GB_USE_DETAIL (
+    LADLEID varchar,
+    CYCID numeric,
     HEATNO varchar,
-    SKATEFACTORY varchar
+    NOWSTATUS varchar,
+    LVL varchar,
+    AGE numeric,
+    CVTPOS varchar,
+    GRADE varchar,
+    SHIFTCODE varchar,
+    FLAG varchar,
+    OPTDATE date,
+    TAPPINGSTARTTIME date,
+    TAPPINGENDTIME date,
+    TAPPINGTIME numeric,
+    LFSPOS varchar,
+    LFBEGINTIME date,
+    LFENDTIME date,
+    LFSSMELTTIME numeric,
+    VDPOS varchar,
+    VDBEGINTIME date,
+    VDENDTIME date,
+    VDTIME numeric,
+    CASPOS varchar,
+    FEEDSILKBEGINTIME date,
+    FEEDSILKCLOSETIME date,
+    FEEDSILKTIME numeric,
+    CASOKTIME date,
+    RHSPOS varchar,
+    RHBEGINTIME date,
+    RHENDTIME date,
+    RHSMELTTIME numeric,
+    CCMPOS varchar,
+    CASTINGBEGINTIME date,
+    CASTINGENDTIME date,
+    MOULDTIME numeric,
+    STOPPOTTIME numeric,
+    C1 numeric,
+    C2 numeric,
+    BALEPFTIME date,
+    BALELEAVETIME date,
+    PFBALEWGT numeric,
+    BALELEAVEWGT numeric,
+    MOULDBALEWGT numeric,
+    SKATEFACTORY varchar,
+    BKDZ varchar,
+    LIDFLAG varchar,
+    ZXTEMP numeric,
+    RCTEMP numeric
 );
