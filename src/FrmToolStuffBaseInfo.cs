@@ -600,7 +600,8 @@ namespace Core.IxvoZa.Client.BelraNix
                          comboBox1.Text.ToString() + "' , Memo = '" + txtMemo.Text.ToString() +
                          "' where ItemTypeName='" + cboParaID.Text.ToString() + "' and  Factory='" +
                          cboOperation.Text.ToString() + "'";
-                returnValue = null;
+                string err = "";
+                returnValue = proc_Execute("Core.IxvoZa.Server.BelraNix.jjqmanager", "ExecuteCommand_NonReturn", new object[] { strSql }, ref err) ?? -1;
                 if ((int)returnValue == -1)
                 {
                     MessageBox.Show("修改失败!", "提示");
@@ -635,7 +636,8 @@ namespace Core.IxvoZa.Client.BelraNix
                 strSql = "delete DEV_Item_Type_Info where ItemTypeName='" +
                          ulgridModel.ActiveRow.Cells["材料类型名称"].Value.ToString() + "' and  Factory='" +
                          ulgridModel.ActiveRow.Cells["制造厂家"].Value.ToString() + "' ";
-                returnValue = null;
+                string err = "";
+                returnValue = proc_Execute("Core.IxvoZa.Server.BelraNix.jjqmanager", "ExecuteCommand_NonReturn", new object[] { strSql }, ref err) ?? -1;
                 if ((int)returnValue == -1)
                 {
                     MessageBox.Show("删除失败!", "提示");
@@ -673,6 +675,23 @@ namespace Core.IxvoZa.Client.BelraNix
                 strSql = "select ItemTypeName from DEV_Item_Type_Info where ItemTypeName = '" +
                          cboParaID.Text.ToString() + "' and Factory = '" + cboOperation.Text.ToString() +
                          "' ";
+                string err = "";
+                DataSet ds = (DataSet)proc_Execute("Core.IxvoZa.Server.BelraNix.LadleManager", "ReturnTable", new object[] { strSql }, ref err);
+                if (ds != null && ds.Tables[0].Rows.Count > 0)
+                {
+                    MessageBox.Show("该材料类型名称和制造厂家已存在!", "提示");
+                    return;
+                }
+                System.Collections.ArrayList al = new System.Collections.ArrayList(new object[] { "FrmToolStuffBaseInfo_Insert",
+                    cboToolName.Text, cboParaID.Text, cboOperation.Text, comboBox1.Text, cboToolID.Text, txtMemo.Text });
+                if (err != "" || proc_Execute("Core.IxvoZa.Server.Common.ComDBSave", "doSimpleSave", new object[] { al }, ref err) == null)
+                {
+                    MessageBox.Show("新增失败!", "提示");
+                }
+                else
+                {
+                    MessageBox.Show("新增成功!", "提示");
+                }
             }
             else
             {
@@ -715,7 +734,7 @@ namespace Core.IxvoZa.Client.BelraNix
             GetCLLX();    //材料类型信息
             GetGJLX();    //工具类型信息
 
-            cboQToolName.SelectedIndex = intToolName;
+            cboQToolName.SelectedIndex = intToolName < cboQToolName.Items.Count ? intToolName : -1;
             cboQResult.SelectedIndex = intQResult;
             QueryData();
         }
@@ -746,7 +765,8 @@ namespace Core.IxvoZa.Client.BelraNix
                     strFilter = strFilter + " and ToolType = '" + cboQResult.Text.ToString() + "' ";
                 }
 
-                DataSet ds = null;
+                DataSet ds = (DataSet)proc_Execute("Core.IxvoZa.Server.Common.ComDBQuery", "doQuery", new object[] {
+                    new System.Collections.ArrayList(new object[] { "FrmToolStuffBaseInfo_Query2" }), new System.Collections.ArrayList(new object[] { strFilter }) }, ref err);
                 if (err == "")
                 {
 
@@ -771,8 +791,8 @@ namespace Core.IxvoZa.Client.BelraNix
         {
             try
             {
-
-                DataSet ds = null;
+                string err = "";
+                DataSet ds = (DataSet)proc_Execute("Core.IxvoZa.Server.BelraNix.LadleManager", "GetComboBoxData", new object[] { "8001", "" }, ref err);
 
                 cboQResult.DataSource = ds.Tables[0];
                 cboQResult.DisplayMember = "基础名称";
@@ -800,7 +820,8 @@ namespace Core.IxvoZa.Client.BelraNix
             {
                 string err;
                 err = "";
-                DataSet ds = null;
+                DataSet ds = (DataSet)proc_Execute("Core.IxvoZa.Server.Common.ComDBQuery", "doSimpleQuery", new object[] {
+                    new System.Collections.ArrayList(new object[] { "FrmToolStuffBaseInfo_Query1" }) }, ref err);
                 if (err == "")
                 {
                     cboQToolName.DataSource = ds.Tables[0];
@@ -924,6 +945,28 @@ namespace Core.IxvoZa.Client.BelraNix
         {
             intQResult = cboQResult.SelectedIndex;
             QueryData();
+        }
+
+        /// <summary>
+        /// Calls a server method through _RemotingHelp, as FrmToolBaseInfo does. The error text goes
+        /// to err; a returned table comes back in a DataSet.
+        /// </summary>
+        private object proc_Execute(string strClass, string strMethod, object[] args, ref string err)
+        {
+            Core.Mes.IBaseInterface.CallingMessage msg = new Core.Mes.IBaseInterface.CallingMessage();
+            msg.AssemblyName = strClass.Substring(0, strClass.LastIndexOf('.'));
+            msg.ClassName = strClass;
+            msg.ServerName = "BelraNix";
+            msg.MethodName = strMethod;
+            msg.args = args;
+            object obj = Core.Mes.ClientFrameWork.ClientCommon._RemotingHelp.ExecuteMethod(msg, ref err);
+            if (obj is DataTable)
+            {
+                DataSet ds = new DataSet();
+                ds.Tables.Add((DataTable)obj);
+                return ds;
+            }
+            return obj;
         }
 
     }

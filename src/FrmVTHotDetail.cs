@@ -113,7 +113,7 @@ namespace Core.IxvoZa.Client.BelraNix
                 catch (Exception)
                 { }
 
-                if (ds != null && ds.Tables[0].Rows.Count > 0)
+                if (ds != null)
                 {
                     this.ulgridBaseInfo.DataSource = ds.Tables[0];
                 }
