@@ -133,6 +133,8 @@ namespace BelraNix.Tests
                 }
                 else if (Dialogs.Count > 0 && Answered.Add(f))
                     Dialogs.Dequeue()(f);
+                else
+                    continue;
                 return;
             }
         }
