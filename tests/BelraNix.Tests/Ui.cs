@@ -119,10 +119,11 @@ namespace BelraNix.Tests
         {
             foreach (Form f in OpenForms())
             {
-                if (!f.Modal || !f.Visible)
+                if (!f.Modal || !f.Visible || Answered.Contains(f))
                     continue;
                 if (f.GetType().Name == "MessageBoxForm")
                 {
+                    Answered.Add(f);
                     FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     Messages.Add(text != null ? (string)text.GetValue(f) : f.Text);
                     DialogResult answer = Answers.Count > 0 ? Answers.Dequeue() : DialogResult.OK;
