@@ -303,3 +303,50 @@ create table DEV_GB_USE_DETAIL (
     ZXTEMP numeric,
     RCTEMP numeric
 );
+
+-- FrmTundishManage (issue 12): tundishes and their use records (ID = the tundish's ID, CYCID the
+-- cycle); the columns hold the texts the screen shows (status, caster, station, shift, reason)
+create table DEV_ZJB_BASE_INFO (
+    ID varchar,
+    TUNDISHID varchar,
+    AGE numeric,
+    STATUS varchar,
+    CCM_ID varchar,
+    STATIONS varchar,
+    CREATIVEDATE date,
+    BUYDATE date,
+    MEMO varchar,
+    THELEVEL varchar,
+    USETIMES numeric,
+    PARAID varchar
+);
+
+create table DEV_ZJB_USE_DETAIL (
+    ID varchar,
+    CYCID numeric,
+    AGE numeric,
+    STATUS varchar,
+    NOWPOSITION varchar,
+    LADLELIDID varchar,
+    ONCLASS varchar,
+    STATIONS varchar,
+    UPLADLETIME date,
+    GRUDE varchar,
+    MOULDID varchar,
+    MINFIREBEGINTIME date,
+    MIDDLEFIREBEGINTIME date,
+    MAXBEGINTIME date,
+    OPENWCLASS varchar,
+    BEGINTIME date,
+    ENDTIME date,
+    REASON varchar,
+    TUNDISHUSE varchar,
+    CHECKNAME varchar,
+    FACTORYNAME varchar,
+    SLIDEGATENOZZLEFACTROY varchar,
+    DOPEFACTROY varchar,
+    UPNOZZLEFACTROY varchar,
+    STICKFACTROY varchar,
+    DOWNNOZZLEFACTROY varchar,
+    MEMO varchar
+);

@@ -51,7 +51,30 @@ namespace Core.IxvoZa.Client.BelraNix
             vlstShift = proc_ValueListBcbb();
             vlstShiftClone = proc_ValueListBcbb();
 
+            proc_GetBaseInfo();
+            proc_SetBaseInfo();
             proc_GetUseInfo();
+        }
+
+        public override void ToolBar_Click(object sender, string ToolbarKey)
+        {
+            switch (ToolbarKey)
+            {
+                case "Query":
+                    proc_GetBaseInfo();
+                    proc_SetBaseInfo();
+                    proc_GetUseInfo();
+                    break;
+                case "Update":
+                    proc_Edit();
+                    break;
+                case "Delete":
+                    proc_Del();
+                    break;
+                case "Close":
+                    this.Close();
+                    break;
+            }
         }
 
         private Infragistics.Win.ValueList proc_ValueListBcbb()

@@ -5,7 +5,7 @@ using System.Data;
 
 namespace Core.IxvoZa.Server.BelraNix
 {
-    public class LadleManager
+    public partial class LadleManager
     {
         /// <summary>[base type, "", order-by text]: code and name (column 1) of that type's entries.</summary>
         public DataTable GetFactory(ArrayList typeAndOrder)
