@@ -68,17 +68,23 @@ namespace BelraNix.Tests
         /// <summary>Opens a screen through the shell's menu line, as a user does.</summary>
         public static T Open<T>() where T : Form
         {
-            if (_shell == null)
-            {
-                _shell = new BelraNix.Shell.MainForm();
-                _shell.Show();
-            }
-            T form = (T)_shell.Open(typeof(T).Name);
+            T form = (T)Shell.Open(typeof(T).Name);
             Application.DoEvents();
             return form;
         }
 
-        public static BelraNix.Shell.MainForm Shell { get { return _shell; } }
+        public static BelraNix.Shell.MainForm Shell
+        {
+            get
+            {
+                if (_shell == null)
+                {
+                    _shell = new BelraNix.Shell.MainForm();
+                    _shell.Show();
+                }
+                return _shell;
+            }
+        }
 
         /// <summary>A control or other private field of a screen, by its designer name.</summary>
         public static T Get<T>(object form, string field)
