@@ -303,3 +303,18 @@ create table DEV_GB_USE_DETAIL (
     ZXTEMP numeric,
     RCTEMP numeric
 );
+
+-- FrmIronLadleManage (issue 15)
+-- Iron ladles' base data (FrmIronLadleManage, FrmILBaseInfo; the ladle lists of FrmILFireDetail and
+-- FrmILRepairDetail read LADLEID); a ladle's use cycles, repairs and bakings are DEV_TB_USE_DETAIL,
+-- DEV_TOOL_REPAIR (TOOLTYPEID '铁包') and DEV_TOOLFIRINGDETAIL (TOOLTYPE '铁包')
+create table DEV_TB_BASE_INFO (
+    ID numeric,
+    LADLEID varchar,
+    STATUS varchar,
+    IRONAGE numeric,
+    SEMISTEELAGE numeric,
+    MANUFACTURERS varchar,
+    TAREWEIGHT numeric,
+    MEMO varchar
+);

@@ -21,15 +21,12 @@ namespace Core.IxvoZa.Client.BelraNix
         public FrmILBaseInfo(OpeBase oba)
         {
             InitializeComponent();
-            // The copy is taken while the form is being built, so strInitID holds whatever
-            // strInitiD holds at that moment; Load reads only strInitID, and a later assignment to
-            // strInitiD does not reach it.
-            strInitID = strInitiD;
             ob = oba;
         }
 
         private void FrmILBaseInfo_Load(object sender, EventArgs e)
         {
+            strInitID = strInitiD;
             proc_GetID(strInitID);
             bOK = true;
             // During Load, the call inside proc_GetID returned early because bOK was still false.
@@ -59,6 +56,8 @@ namespace Core.IxvoZa.Client.BelraNix
                 txtAgeTS.Clear();
                 tbAgeBG.Clear();
                 txtMemo.Clear();
+                txtProduct.Clear();
+                txtTraeWeight.Clear();
             }
             catch
             {

@@ -76,7 +76,7 @@ namespace Core.IxvoZa.Client.BelraNix
             chkQLadleName.Checked = true;
 
             //铁包编号信息，放置在下拉框中
-            System.Data.DataSet dsTBName = null;
+            System.Data.DataSet dsTBName = Base.Client.DBIO.DataBase.OpenClient("SELECT LadleID FROM DEV_TB_Base_Info ORDER BY LadleID");
             cmbQLadleName.DataSource = dsTBName.Tables[0];
             // The LadleID column of the first table supplies the ladle numbers shown in the list.
             cmbQLadleName.DisplayMember = "LadleID";
@@ -153,7 +153,7 @@ namespace Core.IxvoZa.Client.BelraNix
                 //对语句进行排序
                 strSQL = strSQL + " ORDER BY ovenid,firingid desc ";
 
-                DataSet dsTBinfo = null;
+                DataSet dsTBinfo = Base.Client.DBIO.DataBase.OpenClient(strSQL);
                 ulgrid.DataSource = dsTBinfo;
                 ulgrid.DataBind();
 

@@ -29,7 +29,7 @@ namespace Core.IxvoZa.Client.BelraNix
             dtpQEndTime.Text = System.DateTime.Now.ToString("yyyy-MM-dd") + " 23:59:59";
 
             chkQLadleName.Checked = true;
-            DataSet ds = null;
+            DataSet ds = Base.Client.DBIO.DataBase.OpenClient("SELECT LadleID FROM DEV_TB_Base_Info ORDER BY LadleID");
            cboQLadleName.DataSource = ds.Tables[0];
            cboQLadleName.DisplayMember = "LadleID";
            FrmIronLadleManage FrmIL = (FrmIronLadleManage)Tag;
@@ -83,7 +83,7 @@ namespace Core.IxvoZa.Client.BelraNix
             {
                 // Rows group by grade, with the highest repair id first within each grade.
                 strSql_S = strSql_S + " ORDER BY repairtype,repairid desc ";
-                DataSet ds = null;
+                DataSet ds = Base.Client.DBIO.DataBase.OpenClient(strSql_S);
                 ulgrid.DataSource = ds;
                 ulgrid.DataBind();
 

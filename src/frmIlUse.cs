@@ -49,8 +49,8 @@ namespace Core.IxvoZa.Client.BelraNix
             txtUseDetailMemo.Text = dsUse.Tables[0].Rows[i]["memo"].ToString();
             cboNowPosition.Text = dsUse.Tables[0].Rows[i]["nowposition"].ToString();
             cboIsNew.Text = dsUse.Tables[0].Rows[i]["isnewe"].ToString();
-            dtpUseEndTime.Text = dsUse.Tables[0].Rows[i]["endtime"].ToString();
-            dtpUseStartTime.Text = dsUse.Tables[0].Rows[i]["begintime"].ToString();
+            dtpUseEndTime.Text = string.Format("{0:yyyy-MM-dd HH:mm:ss}", dsUse.Tables[0].Rows[i]["endtime"]);
+            dtpUseStartTime.Text = string.Format("{0:yyyy-MM-dd HH:mm:ss}", dsUse.Tables[0].Rows[i]["begintime"]);
         }
 
         /// <summary>
@@ -673,6 +673,7 @@ namespace Core.IxvoZa.Client.BelraNix
             this.ADD.Name = "ADD";
             this.ADD.Padding = new System.Windows.Forms.Padding(10, 3, 10, 3);
             this.ADD.Size = new System.Drawing.Size(53, 22);
+            this.ADD.Click += new System.EventHandler(this.btnAdd_Click);
             this.ADD.Text = "新增";
             this.ADD.TextImageRelation = System.Windows.Forms.TextImageRelation.TextAboveImage;
             // 
@@ -688,6 +689,7 @@ namespace Core.IxvoZa.Client.BelraNix
             this.EDIT.Name = "EDIT";
             this.EDIT.Padding = new System.Windows.Forms.Padding(10, 3, 10, 3);
             this.EDIT.Size = new System.Drawing.Size(53, 22);
+            this.EDIT.Click += new System.EventHandler(this.btnUpdate_Click);
             this.EDIT.Text = "修改";
             this.EDIT.TextImageRelation = System.Windows.Forms.TextImageRelation.TextAboveImage;
             // 
@@ -704,6 +706,7 @@ namespace Core.IxvoZa.Client.BelraNix
             this.DEL.Name = "DEL";
             this.DEL.Padding = new System.Windows.Forms.Padding(10, 3, 10, 3);
             this.DEL.Size = new System.Drawing.Size(53, 22);
+            this.DEL.Click += new System.EventHandler(this.brnDel_Click);
             this.DEL.Text = "删除";
             // 
             // toolStripSeparator3
@@ -719,6 +722,7 @@ namespace Core.IxvoZa.Client.BelraNix
             this.CLOSE.Name = "CLOSE";
             this.CLOSE.Padding = new System.Windows.Forms.Padding(10, 3, 10, 3);
             this.CLOSE.Size = new System.Drawing.Size(53, 22);
+            this.CLOSE.Click += new System.EventHandler(this.btnclose_Click);
             this.CLOSE.Text = "关闭";
             // 
             // frmIlUse
