@@ -34,15 +34,6 @@ namespace BelraNix.Tests
             return null;
         }
 
-        /// <summary>
-        /// Runs the steps on the modal dialog from its own message loop, where the message boxes they
-        /// raise get answered (inside the answering timer's tick they would not be).
-        /// </summary>
-        private static void InDialog(Action<Form> steps)
-        {
-            Ui.Dialogs.Enqueue(f => f.BeginInvoke(new Action(() => steps(f))));
-        }
-
         /// <summary>A mouse click on a tool raises its Click and its strip's ItemClicked.</summary>
         private static void Click(Form f, string key)
         {
@@ -77,7 +68,7 @@ namespace BelraNix.Tests
             Ui.Run(() =>
             {
                 UltraGrid grid = OpenAt("IL2A");
-                InDialog(f =>
+                Ui.Dialogs.Enqueue(f =>
                 {
                     Ui.Get<UltraComboEditor>(f, "ucmeID").Text = "IL2";
                     Ui.Get<TextBox>(f, "txtAgeTS").Text = "3";
@@ -101,7 +92,7 @@ namespace BelraNix.Tests
             Ui.Run(() =>
             {
                 UltraGrid grid = OpenAt("IL3");
-                InDialog(f =>
+                Ui.Dialogs.Enqueue(f =>
                 {
                     shown = Ui.Get<UltraComboEditor>(f, "ucmeID").Text + " " + Ui.Get<TextBox>(f, "txtProduct").Text;
                     Ui.Get<TextBox>(f, "txtAgeTS").Text = "6";
@@ -129,7 +120,7 @@ namespace BelraNix.Tests
             Ui.Run(() =>
             {
                 UltraGrid grid = OpenAt("IL4A");
-                InDialog(f =>
+                Ui.Dialogs.Enqueue(f =>
                 {
                     Click(f, "DEL");
                     Ui.Get<UltraComboEditor>(f, "ucmeID").Text = "IL4B";
@@ -218,7 +209,7 @@ namespace BelraNix.Tests
             Ui.Run(() =>
             {
                 OpenAt("IL7");
-                InDialog(f =>
+                Ui.Dialogs.Enqueue(f =>
                 {
                     browsed = Ui.Get<ComboBox>(f, "cboCyc").Text + " " + Ui.Get<TextBox>(f, "txtCurAge").Text;
                     Ui.Get<TextBox>(f, "txtCurAge").Text = "11";

@@ -139,7 +139,11 @@ namespace BelraNix.Tests
                     f.DialogResult = answer;
                 }
                 else if (Dialogs.Count > 0 && Answered.Add(f))
-                    Dialogs.Dequeue()(f);
+                {
+                    // Run after this tick, so that boxes the action raises are answered too.
+                    Action<Form> action = Dialogs.Dequeue();
+                    f.BeginInvoke(new Action(() => action(f)));
+                }
                 else
                     continue;
                 return;
