@@ -350,3 +350,24 @@ create table DEV_ZJB_USE_DETAIL (
     DOWNNOZZLEFACTROY varchar,
     MEMO varchar
 );
+
+-- FrmSegMentManage (issue 10): a segment's caster strand and state ('0' 下线, '1' 上线, '2' 维修,
+-- '3' 备用, as the crystallizers'), its use cycles (NOWSTATUS '1' = the current cycle) with shift
+-- code CLASS (shift digit + crew digit), heats and roller maker
+alter table DEV_SXD_BASE_INFO add column if not exists CCM_S_ID varchar;
+alter table DEV_SXD_BASE_INFO add column if not exists NOWSTATUS varchar;
+alter table DEV_SXD_BASE_INFO add column if not exists TYPE varchar;
+alter table DEV_SXD_BASE_INFO add column if not exists BUYDATE date;
+alter table DEV_SXD_BASE_INFO add column if not exists MEMO varchar;
+alter table DEV_SXD_USE_DETAIL add column if not exists CCM_S_ID varchar;
+alter table DEV_SXD_USE_DETAIL add column if not exists POSITION varchar;
+alter table DEV_SXD_USE_DETAIL add column if not exists NOWSTATUS varchar;
+alter table DEV_SXD_USE_DETAIL add column if not exists CLASS varchar;
+alter table DEV_SXD_USE_DETAIL add column if not exists MOULDNUMBER numeric;
+alter table DEV_SXD_USE_DETAIL add column if not exists AGE numeric;
+alter table DEV_SXD_USE_DETAIL add column if not exists ENDTIME date;
+alter table DEV_SXD_USE_DETAIL add column if not exists ROLLERFACTORY varchar;
+alter table DEV_SXD_USE_DETAIL add column if not exists REASON varchar;
+alter table DEV_SXD_USE_DETAIL add column if not exists SURFACEMAN varchar;
+alter table DEV_SXD_USE_DETAIL add column if not exists CAPTAIN varchar;
+alter table DEV_SXD_USE_DETAIL add column if not exists MEMO varchar;

@@ -433,6 +433,7 @@ namespace Core.IxvoZa.Client.BelraNix
                 base.ExecuteQueryToDataTable(coreClientParam, CoreFS.CA06.CoreInvokeType.Synchronized);
                 DataSet result = new DataSet();
                 result.Tables.Add(dt);
+                strErrMsg = coreClientParam.ReturnInfo;
                 if (strErrMsg != "" || result == null || result.Tables.Count <= 0)
                 {
                     MessageBox.Show("扇形段号加载失败！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -518,7 +519,7 @@ namespace Core.IxvoZa.Client.BelraNix
                 try
                 {
                     ((DataTable)this.ulgridBaseInfo.DataSource).Rows.Clear();
-                    ((DataTable)this.ulgridUseInfo.DataSource).Rows.Clear();
+                    ((DataSet)this.ulgridUseInfo.DataSource).Tables[0].Rows.Clear();
                 }
                 catch (Exception) { }
                 //绑定表格数据

@@ -51,3 +51,101 @@ select t2.TUNDISHID, t1.AGE, t1.STATUS, t1.NOWPOSITION, t1.LADLELIDID, t1.ONCLAS
 from DEV_ZJB_USE_DETAIL t1, DEV_ZJB_BASE_INFO t2
 where t1.ID = t2.ID and t1.ID = :1 and (cast(:2 as varchar) is null or to_char(t1.UPLADLETIME, 'yyyy-MM-dd') between :2 and :3)
 order by t1.CYCID desc
+
+-- FrmSegMentManage (issue 10), with FrmSGRepairDetail, FrmSGBaseInfo, FrmSGRepair and FrmSG. Segment
+-- states 0 下线, 1 上线, 2 维修, 3 备用; the roller makers are SCM_BASE_INFO rows of BASETYPE 40030410
+--@ FrmSegMentManage_Query1
+select BASECODE, BASENAME from SCM_BASE_INFO where BASETYPE = '40030410' order by BASENAME
+
+--@ FrmSegMentManage_Query2
+select distinct SEGMENTID from DEV_SXD_BASE_INFO {0} order by SEGMENTID
+
+--@ FrmSegMentManage_Query3
+select t.ID, t.SEGMENTID 扇形段编号, case t.NOWSTATUS when '0' then '下线' when '1' then '上线' when '2' then '维修' when '3' then '备用' end 状态,
+ t.CCM_ID 铸机号, t.CCM_S_ID 流号, t.POSITION 安装位置, (select sum(u.AGE) from DEV_SXD_USE_DETAIL u where u.SEGMENTID = t.ID) 使用炉数,
+ t.TYPE 类型, to_char(t.BUYDATE, 'yyyy-MM-dd') 购买日期, t.MEMO 备注
+from DEV_SXD_BASE_INFO t where 1 = 1 {0}
+ order by t.CCM_ID, length(t.SEGMENTID), t.SEGMENTID
+
+--@ FrmSegMentManage_Query4
+select t2.SEGMENTID 扇形段编号, case t1.NOWSTATUS when '0' then '下线' when '1' then '上线' when '2' then '维修' when '3' then '备用' end 状态,
+ t2.CCM_ID 铸机号, t1.POSITION 安装位置, to_char(t1.BEGINTIME, 'yyyy-MM-dd HH24:mi:ss') 上线时间, to_char(t1.ENDTIME, 'yyyy-MM-dd HH24:mi:ss') 下线时间,
+ t1.MOULDNUMBER 连浇炉数, t1.AGE 使用炉数, t2.TYPE 类型, t1.ROLLERFACTORY 辊子厂家, t1.REASON 下线原因,
+ concat(case substr(t1.CLASS, 1, 1) when '1' then '白' when '2' then '中' when '3' then '夜' end,
+  case substr(t1.CLASS, 2, 1) when '1' then '甲' when '2' then '乙' when '3' then '丙' when '4' then '丁' end) 班别,
+ t1.SURFACEMAN 维护人员, t1.CAPTAIN 机长, t1.MEMO 备注, t1.CYCID 周期编号, t1.SEGMENTID ID, t1.CCM_S_ID 流号
+from DEV_SXD_USE_DETAIL t1, DEV_SXD_BASE_INFO t2 where t1.SEGMENTID = t2.ID(+) {0}
+ order by t1.SEGMENTID, t1.CYCID desc
+
+--@ FrmSegMentManage_Query5
+select t2.SEGMENTID 扇形段编号, t1.REPAIRTYPE 维修类别, to_char(t1.REPAIRTIME, 'yyyy-MM-dd HH24:mi:ss') 送修时间,
+ to_char(t1.REPAIREDTIME, 'yyyy-MM-dd HH24:mi:ss') 修复时间, t1.REASON 维修原因, t1.MEMO 备注
+from DEV_TOOL_REPAIR t1, DEV_SXD_BASE_INFO t2 where t1.REPAIRTOOLID = t2.ID(+) and t1.TOOLTYPEID = '3' and t1.REPAIRTOOLID = :1
+ order by t1.REPAIRID desc
+
+--@ FrmSegMentManage_Query6
+select count(1) from DEV_SXD_USE_DETAIL where SEGMENTID = :1 and CYCID = :2
+
+--@ FrmSegMentManage_Query7
+select count(1) from DEV_SXD_USE_DETAIL where SEGMENTID = :1 and CYCID = :2
+
+--@ FrmSegMentManage_Query8
+select nvl(NOWSTATUS, '0') NOWSTATUS from DEV_SXD_USE_DETAIL where SEGMENTID = :1 and CYCID = :2
+
+--@ FrmSegMentManage_Update1
+update DEV_SXD_USE_DETAIL set CLASS = :1, MOULDNUMBER = :2, AGE = :3, BEGINTIME = to_date(:4, 'yyyy-MM-dd HH24:mi:ss'),
+ ENDTIME = to_date(:5, 'yyyy-MM-dd HH24:mi:ss'), ROLLERFACTORY = :6, REASON = :7, SURFACEMAN = :8, CAPTAIN = :9, MEMO = :10
+where SEGMENTID = :11 and CYCID = :12
+
+--@ FrmSegMentManage_Del1
+delete from DEV_SXD_USE_DETAIL where SEGMENTID = :1 and CYCID = :2
+
+--@ FrmSegMentManage_Update2
+update DEV_SXD_BASE_INFO set NOWSTATUS = '0', CCM_S_ID = null, POSITION = null where ID = :1
+
+--@ FrmSGRepairDetail_Query1
+select distinct SEGMENTID from DEV_SXD_BASE_INFO order by SEGMENTID
+
+--@ FrmSGRepairDetail_Query2
+select t2.SEGMENTID 扇形段编号, t2.CCM_ID 铸机号, t1.REPAIRTYPE 维修类别, to_char(t1.REPAIRTIME, 'yyyy-MM-dd HH24:mi:ss') 送修时间,
+ to_char(t1.REPAIREDTIME, 'yyyy-MM-dd HH24:mi:ss') 修复时间, t1.REASON 维修原因, t1.MEMO 备注, t1.RECORDER 记录人
+from DEV_TOOL_REPAIR t1, DEV_SXD_BASE_INFO t2 {0}
+ order by t1.REPAIRTIME desc
+
+--@ FrmSGBaseInfo_Query1
+select TYPE, to_char(BUYDATE, 'yyyy-MM-dd') BUYDATE, MEMO from DEV_SXD_BASE_INFO where CCM_ID = :1 and SEGMENTID = :2
+
+--@ FrmSGBaseInfo_Query2
+select (select count(1) from DEV_SXD_USE_DETAIL where SEGMENTID = t.ID) + (select count(1) from DEV_TOOL_REPAIR where TOOLTYPEID = '3' and REPAIRTOOLID = t.ID)
+from DEV_SXD_BASE_INFO t where CCM_ID = :1 and SEGMENTID = :2
+
+--@ FrmSGBaseInfo_Add
+insert into DEV_SXD_BASE_INFO (ID, CCM_ID, SEGMENTID, NOWSTATUS, TYPE, BUYDATE, MEMO)
+values (cast(:1 as varchar) || :2, :1, :2, '3', :3, to_date(:4, 'yyyy-MM-dd'), :5)
+
+--@ FrmSGBaseInfo_Edit
+update DEV_SXD_BASE_INFO set TYPE = :3, BUYDATE = to_date(:4, 'yyyy-MM-dd'), MEMO = :5 where CCM_ID = :1 and SEGMENTID = :2
+
+--@ FrmSGBaseInfo_Del
+delete from DEV_SXD_BASE_INFO where CCM_ID = :1 and SEGMENTID = :2
+
+--@ FrmSGRepair_Query1
+select ID from DEV_SXD_BASE_INFO where CCM_ID = :1 and SEGMENTID = :2
+
+--@ FrmSGRepair_Add
+insert into DEV_TOOL_REPAIR (REPAIRID, TOOLTYPEID, REPAIRTOOLID, REPAIRTYPE, REPAIRTIME, REASON, RECORDER, MEMO)
+select nvl(max(REPAIRID), 0) + 1, '3', :1, :2, to_date(:3, 'yyyy-MM-dd HH24:mi:ss'), :4, :5, :6 from DEV_TOOL_REPAIR
+
+--@ FrmSGRepair_Edit
+update DEV_TOOL_REPAIR set REPAIREDTIME = to_date(:2, 'yyyy-MM-dd HH24:mi:ss') where TOOLTYPEID = '3' and REPAIRTOOLID = :1 and REPAIREDTIME is null
+
+--@ FrmSG_Add
+insert into DEV_SXD_USE_DETAIL (SEGMENTID, CYCID, NOWSTATUS, CCM_S_ID, POSITION, CLASS, BEGINTIME, SURFACEMAN, CAPTAIN, MEMO)
+select ID, (select nvl(max(CYCID), 0) + 1 from DEV_SXD_USE_DETAIL where SEGMENTID = :1), '1', :2, :3, :4, to_date(:5, 'yyyy-MM-dd HH24:mi:ss'), :6, :7, :8
+from DEV_SXD_BASE_INFO where ID = :1
+
+--@ FrmSG_End
+update DEV_SXD_USE_DETAIL set NOWSTATUS = :2, ENDTIME = to_date(:3, 'yyyy-MM-dd HH24:mi:ss'), REASON = :4 where SEGMENTID = :1 and NOWSTATUS = '1'
+
+--@ FrmSG_Update
+update DEV_SXD_BASE_INFO set NOWSTATUS = :2, CCM_S_ID = :3, POSITION = :4 where ID = :1
