@@ -303,3 +303,14 @@ create table DEV_GB_USE_DETAIL (
     ZXTEMP numeric,
     RCTEMP numeric
 );
+
+-- FrmOxygenLanceManage (issue 13)
+-- Brings each lance's cut count (CUTSULFUR, shown as 割硫次数) up to its number of use records, the
+-- count the lance list once took from DEV_YQ_USE_DETAIL; the screen calls it before every refresh.
+create or replace procedure UPDATE_YQ_BASE_CUT()
+language plpgsql as $$
+begin
+    update DEV_YQ_BASE_INFO b
+       set CUTSULFUR = (select count(*) from DEV_YQ_USE_DETAIL d where d.OXYGENLANCEID = b.OXYGENLANCEID);
+end;
+$$;

@@ -119,7 +119,7 @@ namespace Core.IxvoZa.Client.BelraNix
                 /*清空Grid已有数据*/
                 try
                 {
-                    ((DataTable)ulgridBaseInfo.DataSource).Rows.Clear();
+                    ((DataSet)ulgridBaseInfo.DataSource).Tables[0].Rows.Clear();
                     ((DataSet)ulgridUseInfo.DataSource).Tables[0].Rows.Clear();//清空
                 }
                 catch (Exception)
