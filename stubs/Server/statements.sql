@@ -189,3 +189,42 @@ update DEV_SXD_USE_DETAIL set NOWSTATUS = :2, ENDTIME = to_date(:3, 'yyyy-MM-dd 
 
 --@ FrmSG_Update
 update DEV_SXD_BASE_INFO set NOWSTATUS = :2, CCM_S_ID = :3, POSITION = :4 where ID = :1
+
+-- FrmOxygenLanceManage (issue 13)
+--@ FrmOLBaseInfo_Query1
+select OXYGENLANCEID, STATUS, USEMAXTIME, YQTYPE, BUYDATE, MEMO, PARAID from DEV_YQ_BASE_INFO where OXYGENLANCEID = :1
+
+--@ FrmOLBaseInfo_Query2
+select OXYGENLANCEID from DEV_YQ_BASE_INFO order by length(OXYGENLANCEID), OXYGENLANCEID
+
+--@ FrmOLBaseInfo_Add
+insert into DEV_YQ_BASE_INFO (OXYGENLANCEID, STATUS, YQTYPE, USEMAXTIME, BUYDATE, PARAID, MEMO, CUTSULFUR)
+values (:1, '备用', :2, :3, to_date(:4, 'YYYY-MM-DD'), :5, :6, 0)
+
+--@ FrmOLBaseInfo_Edit
+update DEV_YQ_BASE_INFO set YQTYPE = :2, USEMAXTIME = :3, BUYDATE = to_date(:4, 'YYYY-MM-DD'), PARAID = :5, MEMO = :6 where OXYGENLANCEID = :1
+
+--@ FrmOLBaseInfo_Del
+delete from DEV_YQ_BASE_INFO where OXYGENLANCEID = :1
+
+--@ FrmOLUseDetailOperation_Query1
+select OXYGENLANCEID, STATUS from DEV_YQ_BASE_INFO order by length(OXYGENLANCEID), OXYGENLANCEID
+
+--@ FrmOLUseDetailOperation_Online
+insert into DEV_YQ_USE_DETAIL (RECRODID, OXYGENLANCEID, CLASS, NOWPOSITION, OVENID, NOWSTATUS, USETIMES, BEGINTIME, SPOUTFACTORY, FLUX, MEMO)
+select (select nvl(max(RECRODID), 0) + 1 from DEV_YQ_USE_DETAIL), OXYGENLANCEID, :2, :3, :4, '使用', USEMAXTIME, to_date(:5, 'YYYY-MM-DD HH24:MI:SS'), :6, :7, :8
+from DEV_YQ_BASE_INFO where OXYGENLANCEID = :1
+
+--@ FrmOLUseDetailOperation_Offline
+update DEV_YQ_USE_DETAIL set ENDTIME = to_date(:2, 'YYYY-MM-DD HH24:MI:SS'), REASON = :3, NOWSTATUS = '下线'
+where RECRODID = (select max(RECRODID) from DEV_YQ_USE_DETAIL where OXYGENLANCEID = :1)
+
+--@ FrmOLUseDetailOperation_Status
+update DEV_YQ_BASE_INFO set STATUS = :2 where OXYGENLANCEID = :1
+
+-- FrmEquipStopLog (issue 14)
+--@ FrmSplitUtil_Split
+with first_ as (update DEV_EQUIPSTOP_LOG set ENDTIME = to_date(:2, 'YYYY-MM-DD HH24:MI:SS'), SPLITMAN = :3, SPLITTIME = SYSDATE where SYSGUID = :4)
+insert into DEV_EQUIPSTOP_LOG (SYSGUID, STATIONCODE, SHIFTCLASS, SHIFTGROUP, STOPTYPE, STARTTIME, ENDTIME, REMARK, STOP_MSG, FLAG, OPTMAN, OPTDATE, SPLITMAN, SPLITTIME)
+select :1, STATIONCODE, SHIFTCLASS, SHIFTGROUP, STOPTYPE, to_date(:2, 'YYYY-MM-DD HH24:MI:SS'), ENDTIME, REMARK, STOP_MSG, FLAG, OPTMAN, OPTDATE, :3, SYSDATE
+from DEV_EQUIPSTOP_LOG where SYSGUID = :4
