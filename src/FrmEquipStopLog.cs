@@ -632,9 +632,9 @@ namespace Core.IxvoZa.Client.BelraNix
 
 
                 //进行数据拷贝
+                dataTable1.Rows.Clear();
                 if (dtbSource != null && dtbSource.Rows.Count > 0)
                 {
-                    dataTable1.Rows.Clear();
                     for (int i = 0; i < dtbSource.Rows.Count; i++)
                     {
                         DataRow row = dataTable1.NewRow();

@@ -61,6 +61,8 @@ namespace BelraNix.Tests
                 Ui.Get<CheckBox>(frm, "cbPos").Checked = true;
                 Ui.Get<ComboBox>(frm, "cbbPos").Text = "4#转炉";
                 Assert.Equal("4#转炉;4#转炉", Ui.Column(Query(frm, 9), "STATIONCODE"));
+                Ui.Get<ComboBox>(frm, "cbbPos").Text = "5#转炉";
+                Assert.Equal("", Ui.Column(Query(frm, 0), "STATIONCODE"));
                 Assert.Empty(Ui.Messages);
             });
         }
