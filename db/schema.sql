@@ -303,3 +303,7 @@ create table DEV_GB_USE_DETAIL (
     ZXTEMP numeric,
     RCTEMP numeric
 );
+
+-- ladle dialogs and histories (issue 6)
+-- frmhot keeps the baking time it shows (minutes) with the baking; frmhothis lists it
+alter table DEV_TOOLFIRINGDETAIL add column if not exists HOTTIME numeric;
