@@ -13,7 +13,7 @@ namespace Core.IxvoZa.Server
         public static string Get(string key)
         {
             if (_byKey == null)
-                _byKey = Load(Path.Combine(Path.GetDirectoryName(typeof(Statements).Assembly.Location), "statements.sql"));
+                _byKey = Load(Path.Combine(Path.GetDirectoryName(new Uri(typeof(Statements).Assembly.CodeBase).LocalPath), "statements.sql"));
             string sql;
             if (!_byKey.TryGetValue(key, out sql))
                 throw new KeyNotFoundException("语句不存在: " + key);
