@@ -397,3 +397,7 @@ begin
        set CUTSULFUR = (select count(*) from DEV_YQ_USE_DETAIL d where d.OXYGENLANCEID = b.OXYGENLANCEID);
 end;
 $$;
+
+-- ladle dialogs and histories (issue 6)
+-- frmhot keeps the baking time it shows (minutes) with the baking; frmhothis lists it
+alter table DEV_TOOLFIRINGDETAIL add column if not exists HOTTIME numeric;
