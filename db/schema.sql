@@ -401,3 +401,86 @@ $$;
 -- ladle dialogs and histories (issue 6)
 -- frmhot keeps the baking time it shows (minutes) with the baking; frmhothis lists it
 alter table DEV_TOOLFIRINGDETAIL add column if not exists HOTTIME numeric;
+
+-- FrmSteelLadleMgt, frmPotSendArrivall (issues 5, 7)
+-- A steel ladle's base data and current state: the 26 values of the ladle screen's save
+-- (InsertTPM_POTBASEINFO / UpdateTPM_POTBASEINFO) and the time it last arrived at a converter
+create table TPM_POTBASEINFO (
+    LADLEID varchar primary key,
+    LVL varchar,
+    POTSTATUS varchar,
+    HEATNO varchar,
+    MEMO varchar,
+    STATUS varchar,
+    CVTPOS varchar,
+    CURRSTEELWEIGHT numeric,
+    NOWPOSITION varchar,
+    UPNOZZLEUSETIMES numeric,
+    BRICKUSETIMES numeric,
+    USETIMES numeric,
+    NOZZLEOUTFITUSETIMES numeric,
+    LFSTIMETOTAL numeric,
+    RHSTIMETOTAL numeric,
+    LADLETYPE varchar,
+    CASTIMETOTAL numeric,
+    STEELACCOUNT numeric,
+    BRICKCOREUSETIMES numeric,
+    WEIGHT numeric,
+    HBMANUFACTURER varchar,
+    NCMANUFACTURER varchar,
+    DREGSUSETIMES numeric,
+    SLEEKTIMES numeric,
+    BRICKFACTORY varchar,
+    VDSTIMETOTAL numeric,
+    CURRARRIVETIME date
+);
+
+-- Called as STL_DEV_Info.STL_GBILSend / STL_GBdaoda_Info through DEVPublicMethods.procedure, which
+-- reads (code, message); code > 0 is success.
+create schema if not exists STL_DEV_Info;
+
+-- Sends a ladle (待用 or 保温) to a converter heat: the ladle goes into use on the crane towards the
+-- converter; a send record (sent-ladle list, send history) and a use cycle (use history) are written.
+-- remold '1' resets the slide-plate count, else it counts one more.
+create function STL_DEV_Info.STL_GBILSend(p_ladle varchar, p_heat varchar, p_remold varchar, p_cvt varchar, p_bkdz varchar,
+    p_hbft varchar, p_lidflag varchar, p_zxtemp varchar, p_rctemp varchar, out code numeric, out msg varchar)
+language plpgsql as $$
+declare
+    pot TPM_POTBASEINFO%rowtype;
+begin
+    select * into pot from TPM_POTBASEINFO where LADLEID = p_ladle;
+    if not found then
+        code := 0; msg := '号钢包不存在！'; return;
+    end if;
+    if coalesce(pot.STATUS, '') not in ('待用', '保温') then
+        code := 0; msg := '号钢包当前状态为［' || coalesce(pot.STATUS, '') || '］，不能发送！'; return;
+    end if;
+    update TPM_POTBASEINFO set STATUS = '在用', HEATNO = p_heat, CVTPOS = p_cvt, NOWPOSITION = '行车吊包',
+        USETIMES = coalesce(USETIMES, 0) + 1,
+        SLEEKTIMES = case when p_remold = '1' then 0 else coalesce(SLEEKTIMES, 0) + 1 end,
+        HBMANUFACTURER = coalesce(p_hbft, HBMANUFACTURER)
+    where LADLEID = p_ladle;
+    insert into DEV_GB_USE_DETAIL (LADLEID, CYCID, HEATNO, NOWSTATUS, LVL, AGE, CVTPOS, OPTDATE, SKATEFACTORY,
+        BKDZ, LIDFLAG, ZXTEMP, RCTEMP)
+    select p_ladle, coalesce(max(CYCID), 0) + 1, p_heat, '在用', pot.LVL, coalesce(pot.USETIMES, 0) + 1, p_cvt,
+        localtimestamp(0), p_hbft, p_bkdz, p_lidflag, p_zxtemp::numeric, p_rctemp::numeric
+    from DEV_GB_USE_DETAIL;
+    insert into DEV_TOOLSENDDETAIL (SENDID, SENDTOOLNAME, SENDTOOLID, SENDOVENID, SENDOVENSEATID, SENDGRADE, SENDTIME)
+    select coalesce(max(SENDID), 0) + 1, '钢包', p_ladle, p_heat, p_cvt, pot.LVL, localtimestamp(0)
+    from DEV_TOOLSENDDETAIL;
+    code := 1; msg := '发送成功';
+end $$;
+
+-- A sent ladle arrives at its converter: its open send is received and the ladle stands there.
+create function STL_DEV_Info.STL_GBdaoda_Info(p_ladle varchar, out code numeric, out msg varchar)
+language plpgsql as $$
+begin
+    update DEV_TOOLSENDDETAIL set RECEIVETIME = localtimestamp(0)
+    where SENDTOOLNAME = '钢包' and SENDTOOLID = p_ladle and RECEIVETIME is null;
+    if not found then
+        code := 0; msg := p_ladle || '号钢包没有未到达的发送记录！'; return;
+    end if;
+    update TPM_POTBASEINFO set CURRARRIVETIME = localtimestamp(0), NOWPOSITION = CVTPOS || '#转炉'
+    where LADLEID = p_ladle;
+    code := 1; msg := '钢包到达设置成功';
+end $$;

@@ -164,6 +164,7 @@ namespace Core.IxvoZa.Client.BelraNix
             dr["BCBM"] = "D";
             dr["BCNA"] = "D";
             dt.Rows.Add(dr);
+            SetColumnValueList(ultraGrid4, "LVL", dt);
         }
 
         private void SetColumnPOTSTAT()
@@ -210,6 +211,7 @@ namespace Core.IxvoZa.Client.BelraNix
             dr["BCBM"] = "中修包";
             dr["BCNA"] = "中修包";
             dt.Rows.Add(dr);
+            SetColumnValueList(ultraGrid4, "POTSTATUS", dt);
         }
 
         private void SetColumnUSESTATE()
@@ -240,6 +242,7 @@ namespace Core.IxvoZa.Client.BelraNix
             dr["BCBM"] = "维修";
             dr["BCNA"] = "维修";
             dt.Rows.Add(dr);
+            SetColumnValueList(ultraGrid3, "STATUS", dt);
         }
 
         private void SetColumnPOSITION()
@@ -262,6 +265,7 @@ namespace Core.IxvoZa.Client.BelraNix
             dr["BCBM"] = "行车吊包";
             dr["BCNA"] = "行车吊包";
             dt.Rows.Add(dr);
+            SetColumnValueList(ultraGrid3, "NOWPOSITION", dt);
         }
 
         private void SetColumnPOTSTYLE()
@@ -280,22 +284,26 @@ namespace Core.IxvoZa.Client.BelraNix
             dr["BCBM"] = "无碳包";
             dr["BCNA"] = "无碳包";
             dt.Rows.Add(dr);
+            SetColumnValueList(ultraGrid3, "LADLETYPE", dt);
         }
 
         private void SetColumnhuaban()
         {
             DataTable dt = new DataTable();
             dt = GetFactory("40030407");
+            SetColumnValueList(ultraGrid3, "HBMANUFACTURER", dt);
         }
         private void SetColumnnaicai()
         {
             DataTable dt = new DataTable();
             dt = GetFactory("40030408");
+            SetColumnValueList(ultraGrid3, "NCMANUFACTURER", dt);
         }
         private void SetColumnVentilate()
         {
             DataTable dt = new DataTable();
             dt = GetFactory("40030409");
+            SetColumnValueList(ultraGrid3, "BRICKFACTORY", dt);
         }
         private void StartUpThread()
         {
@@ -307,7 +315,7 @@ namespace Core.IxvoZa.Client.BelraNix
             try
             {
                 string strSQL = "";
-                DataSet ds = null;
+                DataSet ds = Query("FrmSteelLadleMgt_Query5", strNo);
                 DataRow dr = ds.Tables[0].Rows[0];
                 return dr;
             }
@@ -322,7 +330,7 @@ namespace Core.IxvoZa.Client.BelraNix
             try
             {
                 string strSQL = "";
-                DataSet ds = null;
+                DataSet ds = Query("FrmSteelLadleMgt_Query4", strNo);
                 DataRow dr = ds.Tables[0].Rows[0];
                 return dr;
             }
@@ -332,13 +340,13 @@ namespace Core.IxvoZa.Client.BelraNix
             }
         }
         //左侧基本信息
-        private void Getpotbasedata()
+        public void Getpotbasedata()
         {
             string strSQL = "";
             try
             {
 
-                _dsMain = null;
+                _dsMain = Query("FrmSteelLadleMgt_Query1");
                 ultraDataSource3.Rows.Clear();
                 if (_dsMain.Tables.Count > 0)
                 {
@@ -376,7 +384,7 @@ namespace Core.IxvoZa.Client.BelraNix
             string strSQL = "";
             try
             {
-                DataSet drtrain = null;
+                DataSet drtrain = Query("FrmSteelLadleMgt_Query2");
                 ultraDataSource6.Rows.Clear();
                 if (drtrain.Tables.Count > 0)
                 {
@@ -479,7 +487,7 @@ namespace Core.IxvoZa.Client.BelraNix
             try
             {
                 string strSQL ="";
-                DataSet ds =null; 
+                DataSet ds = Query("FrmSteelLadleMgt_Query3", strNo);
                 DataRow dr = ds.Tables[0].Rows[0];
                 return dr;
             }
@@ -549,7 +557,7 @@ namespace Core.IxvoZa.Client.BelraNix
             try
             {
                 string strError = "";
-                Object objTemp =null;
+                Object objTemp = Server().ExecuteQueryFunctions("Core.IxvoZa.Server.BelraNix.LadleManager", "GetFactory", new ArrayList { strBaseCode, "", "order by BASENAME" }, ref strError);
                 if (strError == "" && objTemp != null)
                 {
                     DataSet ds = objTemp as DataSet;
@@ -604,7 +612,7 @@ namespace Core.IxvoZa.Client.BelraNix
                 case "PotSend":
                     if (proc_JudgeReadOnly())
                         return;
-                    frmsendpot mrt = new frmsendpot();
+                    frmPotSendArrivall mrt = new frmPotSendArrivall("", ob);
 
                     if(_dsMain==null)
                     {
@@ -614,12 +622,13 @@ namespace Core.IxvoZa.Client.BelraNix
                     // The dialog gets its own copy of the main data set, so whatever it changes
                     // does not alter _dsMain or the grid behind this form.
                     mrt._ds = _dsMain.Copy();
+                    mrt.Owner = this;
                     mrt.ShowDialog();
                     break;
                 case "PotArrival":
                     if (proc_JudgeReadOnly())
                         return;
-                    FrmPotArrivall mra = new FrmPotArrivall(ob);
+                    frmPotSendArrivall mra = new frmPotSendArrivall("", ob);
                     if (_dsMain == null)
                     {
                         MessageBox.Show("数据库连接异常,请稍后再试!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -838,7 +847,7 @@ namespace Core.IxvoZa.Client.BelraNix
             try
             {
                 string strError = "";
-                object ob =null; 
+                object ob = Server().NoQueryFunctions("Core.IxvoZa.Server.Common.ComDBSave", "doSimpleSave", new ArrayList { "FrmSteelLadleMgt_Del", strPotNo }, ref strError);
                 // Success needs an empty error text and a result that converts to a count above
                 // zero. Anything else, including a thrown exception, shows the failure message and
                 // returns false.
@@ -899,7 +908,8 @@ namespace Core.IxvoZa.Client.BelraNix
             try
             {
                 string strMessage = "";
-                object ob =null; 
+                arPara.Insert(0, strMethod);
+                object ob = Server().NoQueryFunctions("Core.IxvoZa.Server.Common.ComDBSave", "doSimpleSave", arPara, ref strMessage);
                 // As in Del, success needs an empty message and a positive result. Otherwise the
                 // failure text for the operation is shown with any message appended.
                 if (strMessage == "" && Convert.ToInt32(ob) > 0)
@@ -936,6 +946,33 @@ namespace Core.IxvoZa.Client.BelraNix
                     ar.Add(ug.Rows[0].Cells[i].Value);
                 }
             }
+        }
+
+        /// <summary>The server link of this screen, through the screen's ob.</summary>
+        private Core.Mes.Client.Common.CommonClientToServer Server()
+        {
+            Core.Mes.Client.Common.CommonClientToServer ccs = new Core.Mes.Client.Common.CommonClientToServer();
+            ccs.ob = ob;
+            return ccs;
+        }
+
+        /// <summary>Runs a keyed query (key, then its values); null when the server reports an error.</summary>
+        private DataSet Query(params object[] keyAndValues)
+        {
+            string strError = "";
+            DataSet ds = Server().ExecuteQueryFunctions("Core.IxvoZa.Server.Common.ComDBQuery", "doSimpleQuery", new ArrayList(keyAndValues), ref strError);
+            return strError == "" ? ds : null;
+        }
+
+        /// <summary>Hands a list (codes in its first column, names in its second) to a detail column's drop-down.</summary>
+        private void SetColumnValueList(UltraGrid ug, string strColumn, DataTable dt)
+        {
+            if (dt == null)
+                return;
+            ValueList vl = new ValueList();
+            foreach (DataRow dr in dt.Rows)
+                vl.ValueListItems.Add(dr[0], dr[1].ToString());
+            ug.DisplayLayout.Bands[0].Columns[strColumn].ValueList = vl;
         }
     }
 

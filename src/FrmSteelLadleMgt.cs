@@ -32,8 +32,8 @@ namespace Core.IxvoZa.Client.BelraNix
         private Infragistics.Win.UltraWinDataSource.UltraDataSource ultraDataSource2;
 
         /// <summary>
-        /// Background thread that loads the grid data. Dispose aborts it when the screen closes,
-        /// and that call expects the field to hold a thread by then.
+        /// Background thread that loads the grid data. Dispose aborts it, when there is one, as
+        /// the screen closes.
         /// </summary>
         private Thread _getDataThread = null;
 
@@ -76,7 +76,8 @@ namespace Core.IxvoZa.Client.BelraNix
             // Dispose path and the finalizer path. Thread.Abort raises a ThreadAbortException
             // inside the load thread, so whatever it was doing stops partway, and this call does
             // not wait for the thread to finish.
-            this._getDataThread.Abort();
+            if (this._getDataThread != null)
+                this._getDataThread.Abort();
 
             // Managed components are released only on an explicit Dispose. On the finalizer path
             // they may already be finalized, so they must not be touched.

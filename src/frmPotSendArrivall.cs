@@ -383,7 +383,7 @@ namespace Core.IxvoZa.Client.BelraNix
             CommonClientToServer objcts = new CommonClientToServer();
             objcts.ob = this.ob;
             DataSet ds = objcts.ExecuteQueryFunctions("Core.IxvoZa.Server.Common.ComDBQuery", "doSimpleQuery", arrNew, ref strerr2);
-            if (strerr != "" || ds == null || ds.Tables.Count <= 0 || ds.Tables[0].Rows.Count <= 0)
+            if (strerr2 != "" || ds == null || ds.Tables.Count <= 0 || ds.Tables[0].Rows.Count <= 0)
             {
                 labShow.ForeColor = System.Drawing.Color.Red;
                 labShow.Text = this.cmbNoLadle.Text.Trim() + "号钢包发送失败！";
@@ -458,8 +458,8 @@ namespace Core.IxvoZa.Client.BelraNix
             string strLogGBIL = "";
             string strArrGBIL = "";
             this.ProcedureZ("Core.IxvoZa.Server.DEV.Methods.DEVPublicMethods", "procedure", new object[] { "STL_DEV_Info.STL_GBILSend", stl_giils }, ob, out strLogGBIL, out strArrGBIL);
-            // The first out value must be numeric. Above zero means success; anything else is
-            // added after the ladle number and shown as the error text.
+            // The first out value must be numeric. Above zero means success; otherwise the second,
+            // the server's message, is added after the ladle number and shown as the error text.
             if (System.Convert.ToInt32(strLogGBIL) > 0)
             {
                 labShow.ForeColor = System.Drawing.Color.Green;
@@ -467,7 +467,7 @@ namespace Core.IxvoZa.Client.BelraNix
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(800);
                 //刷新钢包在线管理表
-                FrmPotMgt PotMgt = new FrmPotMgt();
+                FrmSteelLadleMgt PotMgt = (FrmSteelLadleMgt)this.Owner;
                 // Tag is copied to the overview form before its data is reloaded.
                 PotMgt.Tag = this.Tag;
                 // The send window is closed only after the overview has been refreshed.
@@ -478,7 +478,7 @@ namespace Core.IxvoZa.Client.BelraNix
             else
             {
                 labShow.ForeColor = System.Drawing.Color.Red;
-                labShow.Text = this.cmbNoLadle.Text.Trim() + strLogGBIL;
+                labShow.Text = this.cmbNoLadle.Text.Trim() + strArrGBIL;
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(1000);
                 labShow.Text = "";
