@@ -31,6 +31,7 @@ namespace BelraNix.Shell
         {
             Text = "设备管理";
             IsMdiContainer = true;
+            Size = new System.Drawing.Size(1200, 800);
             WindowState = FormWindowState.Maximized;
             MenuStrip menu = new MenuStrip();
             ToolStripMenuItem top = new ToolStripMenuItem("设备管理");
