@@ -401,3 +401,19 @@ $$;
 -- ladle dialogs and histories (issue 6)
 -- frmhot keeps the baking time it shows (minutes) with the baking; frmhothis lists it
 alter table DEV_TOOLFIRINGDETAIL add column if not exists HOTTIME numeric;
+
+-- FrmCrystallizerManage, FrmCrystallizerManageBP (issues 8, 9): the plate mould's use columns (heats
+-- used, plate numbers outer / inner / left / right and the plates' counts VL1..VL6) and the ids of
+-- new crystallizers (FrmCLBaseInfo)
+alter table DEV_JJQ_USE_DETAIL add column if not exists USETIMES varchar;
+alter table DEV_JJQ_USE_DETAIL add column if not exists OUTAGE varchar;
+alter table DEV_JJQ_USE_DETAIL add column if not exists INNERAGE varchar;
+alter table DEV_JJQ_USE_DETAIL add column if not exists LEFTAGE varchar;
+alter table DEV_JJQ_USE_DETAIL add column if not exists RIGHTAGE varchar;
+alter table DEV_JJQ_USE_DETAIL add column if not exists VL1 varchar;
+alter table DEV_JJQ_USE_DETAIL add column if not exists VL2 varchar;
+alter table DEV_JJQ_USE_DETAIL add column if not exists VL3 varchar;
+alter table DEV_JJQ_USE_DETAIL add column if not exists VL4 varchar;
+alter table DEV_JJQ_USE_DETAIL add column if not exists VL5 varchar;
+alter table DEV_JJQ_USE_DETAIL add column if not exists VL6 varchar;
+create sequence if not exists DEV_JJQ_BASE_INFO_SEQ;

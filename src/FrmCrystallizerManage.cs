@@ -148,6 +148,7 @@ namespace Core.IxvoZa.Client.BelraNix
                     SourceDataTable = new System.Data.DataTable()
                 };
                 base.ExecuteQueryToDataTable(clientParam, CoreFS.CA06.CoreInvokeType.QueueCommand);
+                strErr = clientParam.ReturnInfo;
 
                 DataSet ds = new DataSet();
                 ds.Tables.Add(clientParam.SourceDataTable);
@@ -198,6 +199,7 @@ namespace Core.IxvoZa.Client.BelraNix
                     ServerParams = new object[] { strSQL }
                 };
                 base.ExecuteNonQuery(clientParam, CoreFS.CA06.CoreInvokeType.QueueCommand);
+                strErr = clientParam.ReturnInfo;
 
                 if (strErr != null && strErr != "")
                 {
@@ -245,6 +247,7 @@ namespace Core.IxvoZa.Client.BelraNix
                     SourceDataTable = new DataTable()
                 };
                 base.ExecuteQueryToDataTable(clientParam, CoreFS.CA06.CoreInvokeType.QueueCommand);
+                strErr = clientParam.ReturnInfo;
 
                 DataSet ds = new DataSet();
                 ds.Tables.Add(clientParam.SourceDataTable);
@@ -276,6 +279,7 @@ namespace Core.IxvoZa.Client.BelraNix
                     SourceDataTable = new DataTable()
                 };
                 base.ExecuteQueryToDataTable(clientParam, CoreFS.CA06.CoreInvokeType.QueueCommand);
+                strErr = clientParam.ReturnInfo;
 
                 ds = new DataSet();
                 ds.Tables.Add(clientParam.SourceDataTable);
@@ -303,6 +307,7 @@ namespace Core.IxvoZa.Client.BelraNix
                     ServerParams = new object[] { strSQL }
                 };
                 base.ExecuteNonQuery(clientParam, CoreFS.CA06.CoreInvokeType.QueueCommand);
+                strErr = clientParam.ReturnInfo;
 
                 if (strErr != null && strErr != "")
                 {
@@ -321,6 +326,7 @@ namespace Core.IxvoZa.Client.BelraNix
                     ServerParams = new object[] { strSQL }
                 };
                 base.ExecuteNonQuery(clientParam, CoreFS.CA06.CoreInvokeType.QueueCommand);
+                strErr = clientParam.ReturnInfo;
 
                 if (strErr != null && strErr != "")
                 {
@@ -359,6 +365,7 @@ namespace Core.IxvoZa.Client.BelraNix
                     SourceDataTable = new DataTable()
                 };
                 base.ExecuteQueryToDataTable(clientParam, CoreFS.CA06.CoreInvokeType.QueueCommand);
+                strErr = clientParam.ReturnInfo;
 
                 DataSet ds = new DataSet();
                 ds.Tables.Add(clientParam.SourceDataTable);
@@ -443,6 +450,7 @@ namespace Core.IxvoZa.Client.BelraNix
                 };
 
                 base.ExecuteQueryToDataTable(clientParam, CoreFS.CA06.CoreInvokeType.QueueCommand);
+                strErr = clientParam.ReturnInfo;
                 DataSet ds = new DataSet();
                 ds.Tables.Add(clientParam.SourceDataTable);
 
@@ -467,6 +475,7 @@ namespace Core.IxvoZa.Client.BelraNix
                     return;
                 }
 
+                SetLeftTableRowColor();
                 if (ds.Tables[0].Rows.Count == 0) proc_ResetRepairArea();
 
                 if (strCCMID.Length > 0)
@@ -535,6 +544,7 @@ namespace Core.IxvoZa.Client.BelraNix
                 };
 
                 base.ExecuteQueryToDataTable(clientParam, CoreFS.CA06.CoreInvokeType.QueueCommand);
+                strErr = clientParam.ReturnInfo;
                 DataSet ds = new DataSet();
                 ds.Tables.Add(clientParam.SourceDataTable);
 
@@ -586,6 +596,7 @@ namespace Core.IxvoZa.Client.BelraNix
                     SourceDataTable = new DataTable()
                 };
                 base.ExecuteQueryToDataTable(clientParam, CoreFS.CA06.CoreInvokeType.QueueCommand);
+                strErr = clientParam.ReturnInfo;
 
                 DataSet ds = new DataSet();
                 ds.Tables.Add(clientParam.SourceDataTable);

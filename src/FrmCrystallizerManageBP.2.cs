@@ -31,7 +31,7 @@ namespace Core.IxvoZa.Client.BelraNix
                     plugininfo.ShowDialog();
                     break;
                 case "BaseInfo":            //结晶器基本信息
-                    FrmCLBaseInfoBP baseInfo = new FrmCLBaseInfoBP( ob);
+                    FrmCLBaseInfo baseInfo = new FrmCLBaseInfo( ob);
                     // Tag carries a reference to this form into the child dialog.
                     baseInfo.Tag = this;
                     // With no active row the dialog still opens, just without a casting machine
@@ -44,7 +44,7 @@ namespace Core.IxvoZa.Client.BelraNix
                     baseInfo.ShowDialog();
                     break;
                 case "JJQWX":               //结晶器维修
-                    FrmCLRepairBP fm = new FrmCLRepairBP( ob);
+                    FrmCLRepair fm = new FrmCLRepair( ob);
                     // As with BaseInfo, the repair form gets this form through Tag and is
                     // prefilled only when a base row is active.
                     fm.Tag = this;
@@ -94,7 +94,7 @@ namespace Core.IxvoZa.Client.BelraNix
                     plugininfo.ShowDialog();
                     break;
                 case "BaseInfo":            //结晶器基本信息
-                    FrmCLBaseInfoBP baseInfo = new FrmCLBaseInfoBP( ob);
+                    FrmCLBaseInfo baseInfo = new FrmCLBaseInfo( ob);
                     baseInfo.Tag = this;
                     if (ulgridBaseInfo.ActiveRow != null)
                     {
@@ -104,7 +104,7 @@ namespace Core.IxvoZa.Client.BelraNix
                     baseInfo.ShowDialog();
                     break;
                 case "JJQWX":               //结晶器维修
-                    FrmCLRepairBP fm = new FrmCLRepairBP(ob);
+                    FrmCLRepair fm = new FrmCLRepair(ob);
                     fm.Tag = this;
                     if (ulgridBaseInfo.ActiveRow != null)
                     {
@@ -234,6 +234,8 @@ namespace Core.IxvoZa.Client.BelraNix
                 tbCS3.Text = Convert.ToString(rows.Cells["VL3"].Value);
                 tbNO4.Text = Convert.ToString(rows.Cells["RIGHTAGE"].Value);
                 tbCS4.Text = Convert.ToString(rows.Cells["VL4"].Value);
+                tbCS5.Text = Convert.ToString(rows.Cells["VL5"].Value);
+                tbCS6.Text = Convert.ToString(rows.Cells["VL6"].Value);
                 cbbTBCJ.Text = Convert.ToString(rows.Cells["铜板厂家"].Value);
                 tbMemo.Text = Convert.ToString(rows.Cells["备注"].Value);
             }

@@ -270,3 +270,131 @@ select LADLEID, HEATNO, NOWSTATUS, LVL, AGE, CVTPOS, TAPPINGSTARTTIME, TAPPINGEN
        C1, C2, SHIFTCODE, BALEPFTIME, BALELEAVETIME, PFBALEWGT, BALELEAVEWGT, MOULDBALEWGT
 from DEV_GB_USE_DETAIL {0}
 order by LADLEID, CYCID desc
+
+-- FrmCrystallizerManage, FrmCrystallizerManageBP (issues 8, 9)
+-- Crystallizer numbers of a caster (all casters when none is given), and of the 1# and 2# casters
+--@ CRYSTALLIZERID.select
+select CRYSTALLIZERID from DEV_JJQ_BASE_INFO where cast(:1 as varchar) is null or CCM_ID = :1
+group by CRYSTALLIZERID order by length(CRYSTALLIZERID), CRYSTALLIZERID
+
+--@ OneandTwoCCM.select
+select CRYSTALLIZERID from DEV_JJQ_BASE_INFO where CCM_ID in ('1#连铸机', '2#连铸机')
+group by CRYSTALLIZERID order by length(CRYSTALLIZERID), CRYSTALLIZERID
+
+-- Copper plate makers (the copper-tube maker entries, LadleCommonClass.strCuPipeFactoryCode)
+--@ SCM_BASE_INFO
+select BASECODE, BASENAME from SCM_BASE_INFO where BASETYPE = '40030406' order by BASENAME
+
+-- Crystallizers by caster (given twice) and number (given twice); an empty filter means all
+--@ FrmCrystallizerManageBP.Select
+select t.ID, t.CRYSTALLIZERID 结晶器编号,
+       case t.NOWSTATUS when '0' then '下线' when '1' then '上线' when '2' then '维修' when '3' then '备用' end 状态,
+       t.CCM_ID 铸机号, t.CCM_S_ID 流号, t.AGE 通钢量,
+       case t.TYPE when '1' then '板坯' when '2' then '方坯' end 类型,
+       to_char(t.CREATIVEDATE, 'YYYY-MM-DD') 生产日期, to_char(t.BUYDATE, 'YYYY-MM-DD') 购买日期, t.MEMO 备注
+from DEV_JJQ_BASE_INFO t
+where (cast(:1 as varchar) is null or t.CCM_ID = :2) and (cast(:3 as varchar) is null or t.CRYSTALLIZERID = :4)
+order by t.CCM_ID, 状态, length(t.CRYSTALLIZERID), t.CRYSTALLIZERID
+
+-- Use cycles; the two texts spliced in are the conditions of the screen on t1
+--@ FrmCrystallizerManageBP_GetUseInfo.Select
+select t2.CRYSTALLIZERID 结晶器编号, t1.CYCID 周期编号, t1.NOWPOSITION 铸机号, t1.CCM_S_ID 流号, t1.CRYSTALLIZERID ID,
+       case t1.NOWSTATUS when '0' then '下线' when '1' then '上线' when '2' then '维修' when '3' then '备用' end 状态,
+       case substr(t1.CLASS, 1, 1) when '1' then '白' when '2' then '中' when '3' then '夜' end ||
+       case substr(t1.CLASS, 2, 1) when '1' then '甲' when '2' then '乙' when '3' then '丙' when '4' then '丁' end 班别,
+       t1.AGE 通钢量, case t1.TYPE when '1' then '板坯' when '2' then '方坯' end 类型, t1.WIMBLE_E "倒锥度值(东)",
+       t1.USETIMES 使用炉数, t1.GRUDE 钢种, t1.JJQSECTION 断面, t1.WIMBLE_W "倒锥度值(西)", t1.ANGLESLOT 角缝,
+       t1.MOULDNUMBER 连浇炉数, t1.CAPTAIN 机长, t1.SURFACEMAN 维护人员,
+       to_char(t1.BEGINTIME, 'YYYY-MM-DD HH24:MI:SS') 换上时间, to_char(t1.ENDTIME, 'YYYY-MM-DD HH24:MI:SS') 换下时间,
+       t1.COPPERPLATENOZZLESTATE "铜板、足辊、喷嘴状况", t1.OUTAGE, t1.VL1, t1.INNERAGE, t1.VL2, t1.LEFTAGE, t1.VL3,
+       t1.RIGHTAGE, t1.VL4, t1.VL5, t1.VL6, t1.COPPERPLATEFACTORY 铜板厂家, t1.MEMO 备注
+from DEV_JJQ_USE_DETAIL t1 left join DEV_JJQ_BASE_INFO t2 on t1.CRYSTALLIZERID = t2.ID
+where 1 = 1 {0} {1}
+order by t1.CRYSTALLIZERID, t1.CYCID desc
+
+-- The latest repair of a crystallizer (by its ID)
+--@ GetRepairInfo.Select
+select t2.CRYSTALLIZERID 结晶器编号, t1.REPAIRTYPE 维修类别, t1.REASON 维修原因, t1.MEMO 备注,
+       to_char(t1.REPAIRTIME, 'YYYY-MM-DD HH24:MI:SS') 送修时间, to_char(t1.REPAIREDTIME, 'YYYY-MM-DD HH24:MI:SS') 修复时间
+from DEV_TOOL_REPAIR t1 left join DEV_JJQ_BASE_INFO t2 on t1.REPAIRTOOLID = t2.ID
+where t1.REPAIRID = (select max(REPAIRID) from DEV_TOOL_REPAIR where TOOLTYPEID = '2' and REPAIRTOOLID = :1)
+
+-- A use cycle (crystallizer ID, cycle): how many, and its status
+--@ DEV_JJQ_USE_DETAIL.Select
+select count(1) from DEV_JJQ_USE_DETAIL where CRYSTALLIZERID = :1 and CYCID = :2
+
+--@ DEV_JJQ_USE_DETAIL.Select_1
+select nvl(NOWSTATUS, '0') NOWSTATUS from DEV_JJQ_USE_DETAIL where CRYSTALLIZERID = :1 and CYCID = :2
+
+--@ FrmCrystallizerManageBP.Edit
+update DEV_JJQ_USE_DETAIL set CLASS = :1, AGE = :2, WIMBLE_E = :3, USETIMES = :4, GRUDE = :5, JJQSECTION = :6,
+       WIMBLE_W = :7, ANGLESLOT = :8, MOULDNUMBER = :9, CAPTAIN = :10, SURFACEMAN = :11,
+       VL1 = :12, VL2 = :13, VL3 = :14, VL4 = :15, VL5 = :16, VL6 = :17,
+       BEGINTIME = to_date(:18, 'YYYY-MM-DD HH24:MI:SS'), ENDTIME = to_date(:19, 'YYYY-MM-DD HH24:MI:SS'),
+       COPPERPLATENOZZLESTATE = :20, COPPERPLATEFACTORY = :21, MEMO = :22
+where CRYSTALLIZERID = :23 and CYCID = :24
+
+--@ FrmCrystallizerManageBP.Del
+delete from DEV_JJQ_USE_DETAIL where CRYSTALLIZERID = :1 and CYCID = :2
+
+--@ FrmCrystallizerManageBP.Del.Updata
+update DEV_JJQ_BASE_INFO set NOWSTATUS = '0', CCM_S_ID = null where ID = :1
+
+-- Base data (FrmCLBaseInfo): a crystallizer by caster and number; add / edit take type,
+-- production and purchase dates, steel throughput, tube count, tube number, memo, caster, number
+--@ FrmCLBaseInfo.Select
+select ID, NOWSTATUS, TYPE, CREATIVEDATE, BUYDATE, AGE, CUPRUMCANALTIME, OUTERCOPPER, MEMO
+from DEV_JJQ_BASE_INFO where CCM_ID = :1 and CRYSTALLIZERID = :2
+
+--@ FrmCLBaseInfo.Add
+insert into DEV_JJQ_BASE_INFO (ID, TYPE, CREATIVEDATE, BUYDATE, AGE, CUPRUMCANALTIME, OUTERCOPPER, MEMO, CCM_ID, CRYSTALLIZERID, NOWSTATUS)
+values (cast(nextval('DEV_JJQ_BASE_INFO_SEQ') as varchar), :1, to_date(:2, 'YYYY-MM-DD'), to_date(:3, 'YYYY-MM-DD'),
+        :4, :5, :6, :7, :8, :9, '3')
+
+--@ FrmCLBaseInfo.Edit
+update DEV_JJQ_BASE_INFO set TYPE = :1, CREATIVEDATE = to_date(:2, 'YYYY-MM-DD'), BUYDATE = to_date(:3, 'YYYY-MM-DD'),
+       AGE = :4, CUPRUMCANALTIME = :5, OUTERCOPPER = :6, MEMO = :7
+where CCM_ID = :8 and CRYSTALLIZERID = :9
+
+-- Use and repair records of a crystallizer (by its ID), which keep it from being deleted
+--@ FrmCLBaseInfo.Count
+select (select count(1) from DEV_JJQ_USE_DETAIL where CRYSTALLIZERID = :1)
+     + (select count(1) from DEV_TOOL_REPAIR where TOOLTYPEID = '2' and REPAIRTOOLID = :1) from dual
+
+--@ FrmCLBaseInfo.Del
+delete from DEV_JJQ_BASE_INFO where ID = :1
+
+-- Repairs (FrmCLRepair): send (crystallizer ID, type, reason, memo, recorder, send time) and return
+-- (repaired time, crystallizer ID)
+--@ FrmCLRepair.Send
+insert into DEV_TOOL_REPAIR (REPAIRID, TOOLTYPEID, REPAIRTOOLID, REPAIRTYPE, REASON, MEMO, RECORDER, REPAIRTIME)
+select nvl(max(REPAIRID), 0) + 1, '2', :1, :2, :3, :4, :5, to_date(:6, 'YYYY-MM-DD HH24:MI:SS') from DEV_TOOL_REPAIR
+
+--@ FrmCLRepair.Back
+update DEV_TOOL_REPAIR set REPAIREDTIME = to_date(:1, 'YYYY-MM-DD HH24:MI:SS')
+where TOOLTYPEID = '2' and REPAIRTOOLID = :2 and REPAIREDTIME is null
+
+-- Status and strand of a crystallizer by its ID (FrmCLRepair, FrmCL)
+--@ DEV_JJQ_BASE_INFO.Status
+update DEV_JJQ_BASE_INFO set NOWSTATUS = :1, CCM_S_ID = :2 where ID = :3
+
+-- Status operation (FrmCL): online opens a new use cycle (ID, caster, strand, shift and crew, time);
+-- any other status ends the open one (status, time, ID)
+--@ FrmCL.Online
+insert into DEV_JJQ_USE_DETAIL (CRYSTALLIZERID, CYCID, NOWPOSITION, CCM_S_ID, NOWSTATUS, TYPE, CLASS, OUTERCOPPER, BEGINTIME)
+select t.ID, (select nvl(max(CYCID), 0) + 1 from DEV_JJQ_USE_DETAIL where CRYSTALLIZERID = t.ID), :2, :3, '1', t.TYPE, :4,
+       t.OUTERCOPPER, to_date(:5, 'YYYY-MM-DD HH24:MI:SS')
+from DEV_JJQ_BASE_INFO t where t.ID = :1
+
+--@ FrmCL.Offline
+update DEV_JJQ_USE_DETAIL set NOWSTATUS = :1, ENDTIME = to_date(:2, 'YYYY-MM-DD HH24:MI:SS')
+where CRYSTALLIZERID = :3 and NOWSTATUS = '1'
+
+-- Plates of the crystallizers online (FrmCLPluginInfo)
+--@ FrmCLPluginInfo.Select
+select t1.NOWPOSITION 铸机号, t1.CCM_S_ID 流号, t2.CRYSTALLIZERID 结晶器编号, to_char(t1.BEGINTIME, 'YYYY-MM-DD HH24:MI:SS') 换上时间,
+       t1.OUTAGE 外弧铜板, t1.VL1 外弧次数, t1.INNERAGE 内弧铜板, t1.VL2 内弧次数,
+       t1.LEFTAGE 左侧铜板, t1.VL3 左侧次数, t1.RIGHTAGE 右侧铜板, t1.VL4 右侧次数
+from DEV_JJQ_USE_DETAIL t1 join DEV_JJQ_BASE_INFO t2 on t1.CRYSTALLIZERID = t2.ID
+where t1.NOWSTATUS = '1'
+order by t1.NOWPOSITION, t1.CCM_S_ID
