@@ -917,6 +917,9 @@ namespace Core.IxvoZa.Client.BelraNix
             DataSet dsSteel = LadleCommonClass.GetSteelData("");            
             ulgridUseInfo.DisplayLayout.ValueLists.Add("SteelCode");
             ulgridUseInfo.DisplayLayout.Bands[0].Columns["钢种"].ValueList = ulgridUseInfo.DisplayLayout.ValueLists["SteelCode"];
+            if (dsSteel != null)
+                foreach (DataRow dr in dsSteel.Tables[0].Rows)
+                    ulgridUseInfo.DisplayLayout.ValueLists["SteelCode"].ValueListItems.Add(dr["STEELCODE"], dr["STEEL"].ToString());
         }
 
         /// <summary>

@@ -82,10 +82,8 @@ namespace Core.IxvoZa.Client.BelraNix
         {
             string strErr = "";
             DataSet dsReturn = null;
-            DataSet dsData = null;
+            DataSet dsData = new Core.Mes.Client.Common.CommonClientToServer().ExecuteQueryFunctions("Core.IxvoZa.Server.Common.ComDBQuery", "doSimpleQuery", new ArrayList { "LadleCommonClass.GetSteelData", strWhere }, ref strErr);
 
-            // dsData stays null, so this branch never runs and the method always returns null;
-            // callers must handle a null DataSet.
             if (strErr == "" && dsData != null)
             {
                 dsReturn = dsData;

@@ -487,3 +487,7 @@ select t1.NOWPOSITION 铸机号, t1.CCM_S_ID 流号, t2.CRYSTALLIZERID 结晶器
 from DEV_JJQ_USE_DETAIL t1 join DEV_JJQ_BASE_INFO t2 on t1.CRYSTALLIZERID = t2.ID
 where t1.NOWSTATUS = '1'
 order by t1.NOWPOSITION, t1.CCM_S_ID
+
+-- LadleCommonClass.GetSteelData (FrmCrystallizerManage's 钢种 list): one steel code, or all for ""
+--@ LadleCommonClass.GetSteelData
+select STEELCODE, STEEL from SCM_STEEL where cast(:1 as varchar) is null or STEELCODE = :1 order by STEELCODE

@@ -122,10 +122,14 @@ namespace BelraNix.Tests
             Use("CR1", 3, "1");
             Repair(8101, "CR1", "漏水");
             Repair(8102, "CR1", "磨损");
+            Sql.Exec("delete from SCM_STEEL where STEELCODE = 'CRQ235'");
+            Sql.Exec("insert into SCM_STEEL (STEELCODE, STEEL) values ('CRQ235', '普碳钢')");
+            Sql.Exec("update DEV_JJQ_USE_DETAIL set GRUDE = 'CRQ235' where CRYSTALLIZERID = 'CR-CR1' and CYCID = 3");
             Ui.Run(() =>
             {
                 FrmCrystallizerManage frm = Open<FrmCrystallizerManage>("select", "CR1");
                 Assert.Equal("3;2", Ui.Column(Ui.Get<UltraGrid>(frm, "ulgridUseInfo"), "周期编号"));
+                Assert.Equal("普碳钢;", Ui.Column(Ui.Get<UltraGrid>(frm, "ulgridUseInfo"), "钢种"));
                 Assert.Equal("磨损", Ui.Get<TextBox>(frm, "txtReason1").Text);
                 Assert.Equal("S2", Ui.Get<ComboBox>(frm, "cmbPos").Text);
             });
