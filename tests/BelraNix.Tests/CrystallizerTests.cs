@@ -64,12 +64,6 @@ namespace BelraNix.Tests
             return frm;
         }
 
-        private static void DoubleClick(UltraGrid grid)
-        {
-            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(grid.Controls[0], new object[] { new DataGridViewCellEventArgs(0, grid.ActiveRow.Index) });
-        }
-
         /// <summary>Opens a dialog, works it (Ui runs this from its own loop, answering its boxes), then closes it.</summary>
         private static void Dialog(Action open, Action<Form> body)
         {
@@ -312,10 +306,10 @@ namespace BelraNix.Tests
             {
                 FrmCrystallizerManage frm = Open<FrmCrystallizerManage>("select", "CR1");
                 UltraGrid grid = Ui.Get<UltraGrid>(frm, "ulgridBaseInfo");
-                Dialog(() => DoubleClick(grid), f => Operate(f, "上线", "S4"));
+                Dialog(() => Ui.DoubleClickRow(grid, grid.ActiveRow.Index), f => Operate(f, "上线", "S4"));
                 Assert.Equal("上线;下线", Ui.Column(Ui.Get<UltraGrid>(frm, "ulgridUseInfo"), "状态"));
                 Assert.Equal("S4", grid.ActiveRow.Cells["流号"].Text);
-                Dialog(() => DoubleClick(grid), f => Operate(f, "下线"));
+                Dialog(() => Ui.DoubleClickRow(grid, grid.ActiveRow.Index), f => Operate(f, "下线"));
                 Assert.Equal(new[] { "结晶器［CR1］上线成功！", "结晶器［CR1］下线成功！" }, Ui.Messages);
             });
             Assert.Equal("0|-", Scalar("select NOWSTATUS || '|' || coalesce(CCM_S_ID, '-') from DEV_JJQ_BASE_INFO where ID = 'CR-CR1'"));
@@ -476,7 +470,7 @@ namespace BelraNix.Tests
             Ui.Run(() =>
             {
                 FrmCrystallizerManageBP frm = Open<FrmCrystallizerManageBP>("Query", "CR1");
-                Dialog(() => DoubleClick(Ui.Get<UltraGrid>(frm, "ulgridBaseInfo")), f => Operate(f, "上线", "S3"));
+                Dialog(() => Ui.DoubleClickRow(Ui.Get<UltraGrid>(frm, "ulgridBaseInfo"), Ui.Get<UltraGrid>(frm, "ulgridBaseInfo").ActiveRow.Index), f => Operate(f, "上线", "S3"));
                 Assert.Equal("上线", Ui.Column(Ui.Get<UltraGrid>(frm, "ulgridUseInfo"), "状态"));
                 Assert.Equal("夜", Ui.Get<ComboBox>(frm, "cbbBC").Text);
                 Assert.Equal(new[] { "结晶器［CR1］上线成功！" }, Ui.Messages);

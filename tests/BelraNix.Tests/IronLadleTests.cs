@@ -37,9 +37,7 @@ namespace BelraNix.Tests
         /// <summary>A mouse click on a tool raises its Click and its strip's ItemClicked.</summary>
         private static void Click(Form f, string key)
         {
-            ToolStrip strip = Ui.Get<ToolStrip>(f, "toolStrip1");
-            strip.Items[key].PerformClick();
-            typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(strip, new object[] { new ToolStripItemClickedEventArgs(strip.Items[key]) });
+            Ui.Click(Ui.Get<ToolStrip>(f, "toolStrip1"), key);
         }
 
         [Fact]

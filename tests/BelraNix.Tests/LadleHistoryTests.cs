@@ -38,8 +38,7 @@ namespace BelraNix.Tests
         /// <summary>A click on a tool of the form's ToolStrip (Mono's PerformClick raises no ItemClicked).</summary>
         static void Click(Form f, string strip, string key)
         {
-            ToolStrip bar = Ui.Get<ToolStrip>(f, strip);
-            typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(bar, new object[] { new ToolStripItemClickedEventArgs(bar.Items[key]) });
+            Ui.Click(Ui.Get<ToolStrip>(f, strip), key);
         }
 
         static void Dates(Form f, string start, string end)

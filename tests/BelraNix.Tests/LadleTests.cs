@@ -75,7 +75,7 @@ namespace BelraNix.Tests
         {
             UltraGrid grid = Ui.Get<UltraGrid>(frm, "ultraGrid1");
             grid.ActiveRow = Row(grid, id);
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { EventArgs.Empty });
+            Ui.Click(grid);
         }
 
         private static string Detail(FrmSteelLadleMgt frm, string grid, string key)

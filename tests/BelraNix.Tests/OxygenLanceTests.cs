@@ -34,8 +34,7 @@ namespace BelraNix.Tests
         /// <summary>A click on a tool of the dialog's strip raises the strip's ItemClicked (Mono's PerformClick does not).</summary>
         private static void Click(Form f, string item)
         {
-            ToolStrip strip = Ui.Get<ToolStrip>(f, "toolStrip1");
-            typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(strip, new object[] { new ToolStripItemClickedEventArgs(strip.Items[item]) });
+            Ui.Click(Ui.Get<ToolStrip>(f, "toolStrip1"), item);
         }
 
         [Fact]

@@ -215,8 +215,7 @@ namespace BelraNix.Tests
                     Ui.Get<ComboBox>(f, "cbbBB").Text = "丁";
                     Click(f, "btnOK");
                 });
-                DataGridView view = (DataGridView)Grid(frm, "ulgridBaseInfo").Controls[0];
-                typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, new object[] { new DataGridViewCellEventArgs(0, 1) });
+                Ui.DoubleClickRow(Grid(frm, "ulgridBaseInfo"), 1);
                 Assert.Equal("上线;上线", Ui.Column(Grid(frm, "ulgridBaseInfo"), "状态"));
                 Assert.Equal("1|7段|夜丁", Ui.Column(Grid(frm, "ulgridUseInfo"), "周期编号") + "|" + Ui.Column(Grid(frm, "ulgridUseInfo"), "安装位置") + "|" + Ui.Column(Grid(frm, "ulgridUseInfo"), "班别"));
             });

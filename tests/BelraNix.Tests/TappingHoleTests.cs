@@ -112,8 +112,7 @@ namespace BelraNix.Tests
                     // Clicked from the dialog's own loop, so that the timer can answer the boxes it shows.
                     f.BeginInvoke(new Action(Ui.Get<Infragistics.Win.Misc.UltraButton>(f, "btnOK").PerformClick));
                 });
-                DataGridView view = (DataGridView)Ui.Get<UltraGrid>(frm, "ultraGrid1").Controls[0];
-                typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, new object[] { new DataGridViewCellEventArgs(0, 0) });
+                Ui.DoubleClickRow(Ui.Get<UltraGrid>(frm, "ultraGrid1"), 0);
                 Assert.Equal("1#转炉出钢口更换成功！", Ui.Messages[1]);
                 Assert.Contains("1TH2", Ui.Column(Ui.Get<UltraGrid>(frm, "ultraGrid2"), "出钢口编号"));
             });

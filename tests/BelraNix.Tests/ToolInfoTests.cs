@@ -57,7 +57,7 @@ namespace BelraNix.Tests
         private static void ClickRow(UltraGrid grid, string key, string text)
         {
             grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().First(r => r.Cells[key].Text == text);
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { EventArgs.Empty });
+            Ui.Click(grid);
         }
 
         /// <summary>The main screen, from the menu, with its tool-type filter on T16钢包.</summary>

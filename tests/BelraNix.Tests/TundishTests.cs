@@ -76,8 +76,7 @@ namespace BelraNix.Tests
                 Assert.Equal("2;1", Ui.Column(use, "CYCID"));
                 grid.Rows[1].Activate();
                 Assert.Equal("TD2", Ui.Column(use, "TUNDISHID"));
-                DataGridView view = (DataGridView)grid.Controls[0];
-                typeof(DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(view, new object[] { new DataGridViewCellEventArgs(0, 0) });
+                Ui.DoubleClickRow(grid, 0);
                 Assert.Equal("TD1;TD1", Ui.Column(use, "TUNDISHID"));
             });
         }

@@ -107,6 +107,30 @@ namespace BelraNix.Tests
             return string.Join(";", texts);
         }
 
+        /// <summary>A mouse click on a ToolStrip item: its Click and the strip's ItemClicked (Mono's PerformClick raises only the first).</summary>
+        public static void Click(ToolStrip strip, string key)
+        {
+            strip.Items[key].PerformClick();
+            Protected(strip, "OnItemClicked", new ToolStripItemClickedEventArgs(strip.Items[key]));
+        }
+
+        /// <summary>A mouse click on a control such as a grid (its Click event).</summary>
+        public static void Click(Control control)
+        {
+            Protected(control, "OnClick", EventArgs.Empty);
+        }
+
+        /// <summary>A double click on a grid row (the grid's DoubleClickRow).</summary>
+        public static void DoubleClickRow(Infragistics.Win.UltraWinGrid.UltraGrid grid, int row)
+        {
+            Protected(grid.Controls[0], "OnCellDoubleClick", new DataGridViewCellEventArgs(0, row));
+        }
+
+        private static void Protected(object target, string method, EventArgs e)
+        {
+            target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, new object[] { e });
+        }
+
         public static void Pump()
         {
             for (int i = 0; i < 5; i++)
