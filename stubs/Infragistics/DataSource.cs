@@ -122,7 +122,6 @@ namespace Infragistics.Win.UltraWinDataSource
 
         private DataTable Table { get { return owner.Table; } }
 
-        public int Count { get { return Table.Rows.Count; } }
         public UltraDataRow this[int index] { get { return new UltraDataRow(Table.Rows[index]); } }
 
         /// <summary>Adds a row; missing trailing values stay empty.</summary>

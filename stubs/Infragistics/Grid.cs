@@ -53,8 +53,6 @@ namespace Infragistics.Win.UltraWinGrid
 
     public class InitializeLayoutEventArgs : EventArgs
     {
-        public InitializeLayoutEventArgs(UltraGridLayout layout) { Layout = layout; }
-        public UltraGridLayout Layout { get; private set; }
     }
 
     /// <summary>
@@ -178,7 +176,7 @@ namespace Infragistics.Win.UltraWinGrid
             try
             {
                 BindColumns();
-                InitializeLayout?.Invoke(this, new InitializeLayoutEventArgs(layout));
+                InitializeLayout?.Invoke(this, new InitializeLayoutEventArgs());
             }
             finally
             {
@@ -217,7 +215,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             if (list == null)
                 return;
-            UltraGridBand band = Band ?? layout.Bands.AddBound(list.Table.TableName);
+            UltraGridBand band = Band ?? layout.Bands.AddBound();
             band.Bind(list.Table);
             UltraGridColumn sorted = band.Columns.Cast<UltraGridColumn>().FirstOrDefault(c => c.DataColumn != null && c.SortIndicator == SortIndicator.Ascending);
             if (sorted != null && string.IsNullOrEmpty(list.Sort))
@@ -479,10 +477,10 @@ namespace Infragistics.Win.UltraWinGrid
                 e.Value = cell.Column.ValueList.GetText(e.Value);
                 e.FormattingApplied = true;
             }
-            Color back = FirstColor(a => a.BackColor, cell.AppearanceIfSet, cell.Row.AppearanceIfSet, cell.Column.CellAppearance,
-                cell.Column.Band.Override.CellAppearance, layout.Override.CellAppearance);
-            Color fore = FirstColor(a => a.ForeColor, cell.AppearanceIfSet, cell.Row.AppearanceIfSet, cell.Column.CellAppearance,
-                cell.Column.Band.Override.CellAppearance, layout.Override.CellAppearance);
+            Appearance[] looks = { cell.AppearanceIfSet, cell.Row.AppearanceIfSet, cell.Column.CellAppearance,
+                cell.Column.Band.Override.CellAppearance, layout.Override.CellAppearance };
+            Color back = FirstColor(a => a.BackColor, looks);
+            Color fore = FirstColor(a => a.ForeColor, looks);
             if (!back.IsEmpty)
                 e.CellStyle.BackColor = back;
             if (!fore.IsEmpty)
@@ -522,10 +520,16 @@ namespace Infragistics.Win.UltraWinGrid
                 cell.Row.DataRow[cell.Column.DataColumn] = item.DataValue ?? DBNull.Value;
         }
 
-        internal void InvalidateRow(UltraGridRow row)
+        /// <summary>A new appearance for a row or a cell of it; a colour set on it repaints the row.</summary>
+        internal Appearance NewRowAppearance(UltraGridRow row)
         {
-            if (row.Index < view.Rows.Count)
-                view.InvalidateRow(row.Index);
+            Appearance appearance = new Appearance();
+            appearance.Changed += delegate
+            {
+                if (row.Index < view.Rows.Count)
+                    view.InvalidateRow(row.Index);
+            };
+            return appearance;
         }
     }
 
@@ -571,18 +575,7 @@ namespace Infragistics.Win.UltraWinGrid
         public CellsCollection Cells { get { return cells; } }
 
         /// <summary>The row's look; its BackColor and ForeColor paint the row.</summary>
-        public Appearance Appearance
-        {
-            get
-            {
-                if (appearance == null)
-                {
-                    appearance = new Appearance();
-                    appearance.Changed += delegate { grid.InvalidateRow(this); };
-                }
-                return appearance;
-            }
-        }
+        public Appearance Appearance { get { return appearance ?? (appearance = grid.NewRowAppearance(this)); } }
 
         public bool Selected
         {
@@ -686,18 +679,7 @@ namespace Infragistics.Win.UltraWinGrid
             set { activation = value; }
         }
 
-        public Appearance Appearance
-        {
-            get
-            {
-                if (appearance == null)
-                {
-                    appearance = new Appearance();
-                    appearance.Changed += delegate { Row.Grid.InvalidateRow(Row); };
-                }
-                return appearance;
-            }
-        }
+        public Appearance Appearance { get { return appearance ?? (appearance = Row.Grid.NewRowAppearance(Row)); } }
     }
 
     public class UltraGridLayout
@@ -708,8 +690,6 @@ namespace Infragistics.Win.UltraWinGrid
         private readonly UltraGridOverride over = new UltraGridOverride();
         private readonly ValueListsCollection valueLists = new ValueListsCollection();
         private readonly GroupByBox groupByBox = new GroupByBox();
-        private Appearance appearance;
-        private Appearance captionAppearance;
 
         internal UltraGridLayout(UltraGridBase grid)
         {
@@ -726,8 +706,8 @@ namespace Infragistics.Win.UltraWinGrid
         public ValueListsCollection ValueLists { get { return valueLists; } }
         public GroupByBox GroupByBox { get { return groupByBox; } }
         public RowsCollection Rows { get { return grid.Rows; } }
-        public Appearance Appearance { get { return AppearanceSlot.Get(ref appearance); } set { appearance = value; } }
-        public Appearance CaptionAppearance { get { return AppearanceSlot.Get(ref captionAppearance); } set { captionAppearance = value; } }
+        public Appearance Appearance { get; set; } = new Appearance();
+        public Appearance CaptionAppearance { get; set; } = new Appearance();
         public UIElementBorderStyle BorderStyle { get; set; }
         public DefaultableBoolean CaptionVisible { get; set; }
         public int MaxColScrollRegions { get; set; }
@@ -740,13 +720,9 @@ namespace Infragistics.Win.UltraWinGrid
 
     public class GroupByBox
     {
-        private Appearance appearance;
-        private Appearance bandLabelAppearance;
-        private Appearance promptAppearance;
-
-        public Appearance Appearance { get { return AppearanceSlot.Get(ref appearance); } set { appearance = value; } }
-        public Appearance BandLabelAppearance { get { return AppearanceSlot.Get(ref bandLabelAppearance); } set { bandLabelAppearance = value; } }
-        public Appearance PromptAppearance { get { return AppearanceSlot.Get(ref promptAppearance); } set { promptAppearance = value; } }
+        public Appearance Appearance { get; set; } = new Appearance();
+        public Appearance BandLabelAppearance { get; set; } = new Appearance();
+        public Appearance PromptAppearance { get; set; } = new Appearance();
         public UIElementBorderStyle BorderStyle { get; set; }
         public bool Hidden { get; set; }
     }
@@ -769,9 +745,9 @@ namespace Infragistics.Win.UltraWinGrid
             bands.Add(band);
         }
 
-        internal UltraGridBand AddBound(string key)
+        internal UltraGridBand AddBound()
         {
-            UltraGridBand band = new UltraGridBand(key, -1) { MadeFromData = true, Layout = layout };
+            UltraGridBand band = new UltraGridBand(null, -1) { MadeFromData = true, Layout = layout };
             bands.Insert(0, band);
             return band;
         }
@@ -802,14 +778,12 @@ namespace Infragistics.Win.UltraWinGrid
 
         public UltraGridBand(string key, int parentIndex)
         {
-            Key = key;
             columns = new ColumnsCollection(this);
         }
 
         internal bool MadeFromData { get; set; }
         internal UltraGridLayout Layout { get; set; }
 
-        public string Key { get; private set; }
         public ColumnsCollection Columns { get { return columns; } }
         public UltraGridOverride Override { get { return over; } }
         public CardSettings CardSettings { get { return cardSettings; } }
@@ -832,8 +806,7 @@ namespace Infragistics.Win.UltraWinGrid
 
     public class BandHeader
     {
-        private Appearance appearance;
-        public Appearance Appearance { get { return AppearanceSlot.Get(ref appearance); } set { appearance = value; } }
+        public Appearance Appearance { get; set; } = new Appearance();
     }
 
     public class CardSettings
@@ -889,7 +862,6 @@ namespace Infragistics.Win.UltraWinGrid
     {
         private readonly ColumnHeader header;
         private readonly RowLayoutColumnInfo rowLayoutColumnInfo = new RowLayoutColumnInfo();
-        private Appearance cellAppearance;
         private bool hidden;
         private int width;
         private string format;
@@ -918,7 +890,7 @@ namespace Infragistics.Win.UltraWinGrid
         public string Key { get; private set; }
         public ColumnHeader Header { get { return header; } }
         public RowLayoutColumnInfo RowLayoutColumnInfo { get { return rowLayoutColumnInfo; } }
-        public Appearance CellAppearance { get { return AppearanceSlot.Get(ref cellAppearance); } set { cellAppearance = value; } }
+        public Appearance CellAppearance { get; set; } = new Appearance();
         public Activation CellActivation { get; set; }
         public object DefaultCellValue { get; set; }
         public string MaskInput { get; set; }
@@ -975,13 +947,12 @@ namespace Infragistics.Win.UltraWinGrid
     public class ColumnHeader
     {
         private readonly UltraGridColumn column;
-        private Appearance appearance;
         private string caption;
         private int visiblePosition = -1;
 
         internal ColumnHeader(UltraGridColumn column) { this.column = column; }
 
-        public Appearance Appearance { get { return AppearanceSlot.Get(ref appearance); } set { appearance = value; } }
+        public Appearance Appearance { get; set; } = new Appearance();
 
         public string Caption
         {
@@ -1022,20 +993,17 @@ namespace Infragistics.Win.UltraWinGrid
 
     public class UltraGridOverride
     {
-        private Appearance activeCellAppearance, activeRowAppearance, cardAreaAppearance, cellAppearance, groupByRowAppearance,
-            headerAppearance, rowAppearance, rowAlternateAppearance, rowSelectorAppearance, selectedRowAppearance, templateAddRowAppearance;
-
-        public Appearance ActiveCellAppearance { get { return AppearanceSlot.Get(ref activeCellAppearance); } set { activeCellAppearance = value; } }
-        public Appearance ActiveRowAppearance { get { return AppearanceSlot.Get(ref activeRowAppearance); } set { activeRowAppearance = value; } }
-        public Appearance CardAreaAppearance { get { return AppearanceSlot.Get(ref cardAreaAppearance); } set { cardAreaAppearance = value; } }
-        public Appearance CellAppearance { get { return AppearanceSlot.Get(ref cellAppearance); } set { cellAppearance = value; } }
-        public Appearance GroupByRowAppearance { get { return AppearanceSlot.Get(ref groupByRowAppearance); } set { groupByRowAppearance = value; } }
-        public Appearance HeaderAppearance { get { return AppearanceSlot.Get(ref headerAppearance); } set { headerAppearance = value; } }
-        public Appearance RowAppearance { get { return AppearanceSlot.Get(ref rowAppearance); } set { rowAppearance = value; } }
-        public Appearance RowAlternateAppearance { get { return AppearanceSlot.Get(ref rowAlternateAppearance); } set { rowAlternateAppearance = value; } }
-        public Appearance RowSelectorAppearance { get { return AppearanceSlot.Get(ref rowSelectorAppearance); } set { rowSelectorAppearance = value; } }
-        public Appearance SelectedRowAppearance { get { return AppearanceSlot.Get(ref selectedRowAppearance); } set { selectedRowAppearance = value; } }
-        public Appearance TemplateAddRowAppearance { get { return AppearanceSlot.Get(ref templateAddRowAppearance); } set { templateAddRowAppearance = value; } }
+        public Appearance ActiveCellAppearance { get; set; } = new Appearance();
+        public Appearance ActiveRowAppearance { get; set; } = new Appearance();
+        public Appearance CardAreaAppearance { get; set; } = new Appearance();
+        public Appearance CellAppearance { get; set; } = new Appearance();
+        public Appearance GroupByRowAppearance { get; set; } = new Appearance();
+        public Appearance HeaderAppearance { get; set; } = new Appearance();
+        public Appearance RowAppearance { get; set; } = new Appearance();
+        public Appearance RowAlternateAppearance { get; set; } = new Appearance();
+        public Appearance RowSelectorAppearance { get; set; } = new Appearance();
+        public Appearance SelectedRowAppearance { get; set; } = new Appearance();
+        public Appearance TemplateAddRowAppearance { get; set; } = new Appearance();
         public AllowAddNew AllowAddNew { get; set; }
         public AllowColMoving AllowColMoving { get; set; }
         public AllowColSizing AllowColSizing { get; set; }
@@ -1066,11 +1034,5 @@ namespace Infragistics.Win.UltraWinGrid
         public SelectType SelectTypeCol { get; set; }
         public SelectType SelectTypeRow { get; set; }
         public DefaultableBoolean WrapHeaderText { get; set; }
-    }
-
-    internal static class AppearanceSlot
-    {
-        /// <summary>The appearance in the field, made on first use.</summary>
-        public static Appearance Get(ref Appearance field) { return field ?? (field = new Appearance()); }
     }
 }

@@ -1,5 +1,5 @@
 // Stand-in for the Infragistics WinForms controls: the toolbars manager, showing each toolbar
-// as a ToolStrip in its DockWithinContainer (inside the matching dock area when there is one).
+// as a ToolStrip in its DockWithinContainer (inside its top dock area when there is one).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -93,9 +93,8 @@ namespace Infragistics.Win.UltraWinToolbars
             strips.Clear();
             foreach (UltraToolbar toolbar in toolbars)
             {
-                ToolStrip strip = new ToolStrip { Name = toolbar.Key, Text = toolbar.Text, GripStyle = ToolStripGripStyle.Hidden };
-                strip.Visible = visible && toolbar.Visible;
-                foreach (ToolBase tool in toolbar.Tools)
+                ToolStrip strip = new ToolStrip { Text = toolbar.Text, GripStyle = ToolStripGripStyle.Hidden, Dock = DockStyle.Top, Visible = visible };
+                foreach (ToolBase tool in toolbar.NonInheritedTools)
                 {
                     if (tool.InstanceProps.IsFirstInGroup && strip.Items.Count > 0)
                         strip.Items.Add(new ToolStripSeparator());
@@ -109,24 +108,20 @@ namespace Infragistics.Win.UltraWinToolbars
                     strip.Items.Add(tool.Item);
                     tool.ShowProps();
                 }
-                Place(strip, toolbar.DockedPosition);
+                Place(strip);
                 strips.Add(strip);
             }
         }
 
-        private void Place(ToolStrip strip, DockedPosition position)
+        /// <summary>Toolbars dock at the top: in this manager's top dock area when there is one.</summary>
+        private void Place(ToolStrip strip)
         {
             UltraToolbarsDockArea area = dockWithinContainer.Controls.OfType<UltraToolbarsDockArea>()
-                .FirstOrDefault(a => a.ToolbarsManager == this && a.DockedPosition == position);
-            bool upright = position == DockedPosition.Left || position == DockedPosition.Right;
-            strip.Dock = upright ? DockStyle.Left : DockStyle.Top;
-            if (upright)
-                strip.LayoutStyle = ToolStripLayoutStyle.VerticalStackWithOverflow;
+                .FirstOrDefault(a => a.ToolbarsManager == this && a.DockedPosition == DockedPosition.Top);
             if (area != null)
             {
                 area.Controls.Add(strip);
-                area.Size = upright ? new Size(Math.Max(area.Width, strip.PreferredSize.Width), area.Height)
-                    : new Size(area.Width, Math.Max(area.Height, strip.PreferredSize.Height));
+                area.Height = Math.Max(area.Height, strip.PreferredSize.Height);
             }
             else
             {
@@ -139,7 +134,7 @@ namespace Infragistics.Win.UltraWinToolbars
         internal void ShowProps(string key)
         {
             foreach (UltraToolbar toolbar in toolbars)
-                foreach (ToolBase tool in toolbar.Tools)
+                foreach (ToolBase tool in toolbar.NonInheritedTools)
                     if (string.Equals(tool.Key, key, StringComparison.OrdinalIgnoreCase))
                         tool.ShowProps();
         }
@@ -159,18 +154,14 @@ namespace Infragistics.Win.UltraWinToolbars
     {
         private readonly ToolsCollection tools = new ToolsCollection(null);
 
-        public UltraToolbar(string key) { Key = key; }
+        public UltraToolbar(string key) { }
 
-        public string Key { get; private set; }
         public ToolsCollection NonInheritedTools { get { return tools; } }
-        public ToolsCollection Tools { get { return tools; } }
-        public DockedPosition DockedPosition { get; set; }
         public int DockedColumn { get; set; }
         public int DockedRow { get; set; }
         public Point FloatingLocation { get; set; }
         public Size FloatingSize { get; set; }
         public string Text { get; set; }
-        public bool Visible { get; set; } = true;
 
         internal UltraToolbarsManager Manager { set { tools.Manager = value; } }
     }
@@ -181,9 +172,6 @@ namespace Infragistics.Win.UltraWinToolbars
         private readonly List<UltraToolbar> toolbars = new List<UltraToolbar>();
 
         internal ToolbarsCollection(UltraToolbarsManager manager) { this.manager = manager; }
-
-        public int Count { get { return toolbars.Count; } }
-        public UltraToolbar this[int index] { get { return toolbars[index]; } }
 
         public void AddRange(UltraToolbar[] newToolbars)
         {
@@ -291,7 +279,6 @@ namespace Infragistics.Win.UltraWinToolbars
                 return;
             SharedProps props = SharedProps;
             Item.Text = props.Caption ?? Key;
-            Item.ToolTipText = props.ToolTipText;
             Item.Enabled = props.Enabled;
             Item.Visible = props.Visible;
         }
@@ -307,12 +294,11 @@ namespace Infragistics.Win.UltraWinToolbars
         public bool IsFirstInGroup { get; set; }
     }
 
-    /// <summary>Caption, Enabled, Visible and ToolTipText show on the tool's buttons at once.</summary>
+    /// <summary>Caption, Enabled and Visible show on the tool's buttons at once.</summary>
     public class SharedProps
     {
         private readonly ToolBase tool;
         private string caption;
-        private string toolTipText;
         private bool enabled = true;
         private bool visible = true;
 
@@ -324,12 +310,6 @@ namespace Infragistics.Win.UltraWinToolbars
         {
             get { return caption; }
             set { caption = value; Show(); }
-        }
-
-        public string ToolTipText
-        {
-            get { return toolTipText; }
-            set { toolTipText = value; Show(); }
         }
 
         public bool Enabled

@@ -111,13 +111,7 @@ namespace Infragistics.Win
             return item;
         }
 
-        public ValueListItem Add(object dataValue, string displayText)
-        {
-            ValueListItem item = new ValueListItem(dataValue, displayText);
-            items.Add(item);
-            OnChanged();
-            return item;
-        }
+        public ValueListItem Add(object dataValue, string displayText) { return Add(new ValueListItem(dataValue, displayText)); }
 
         public void AddRange(ValueListItem[] newItems)
         {
