@@ -473,7 +473,7 @@ namespace Core.IxvoZa.Client.BelraNix
                 strSuccess = "删除数据成功！";
                 strFailed = "删除数据失败！";
             }
-            object objFromSQL = this.proc_Execute("jjqmanager", "ExecuteCommand_NonReturn", strSql) ?? 0;
+            object objFromSQL = Base.Client.DBIO.DataBase.ExecuteCommand(strSql);
             if (int.Parse(objFromSQL.ToString()) > 0)
             {
                 this.QueryData();
@@ -487,20 +487,6 @@ namespace Core.IxvoZa.Client.BelraNix
 
         }
 
-        /// <summary>
-        /// Sends one SQL text to a BelraNix server class, as FrmToolBaseInfo sends its queries.
-        /// </summary>
-        private object proc_Execute(string strClass, string strMethod, string strSql)
-        {
-            Core.Mes.IBaseInterface.CallingMessage msg = new Core.Mes.IBaseInterface.CallingMessage();
-            msg.AssemblyName = "Core.IxvoZa.Server.BelraNix";
-            msg.ClassName = "Core.IxvoZa.Server.BelraNix." + strClass;
-            msg.ServerName = "BelraNix";
-            msg.MethodName = strMethod;
-            msg.args = new object[] { strSql };
-            string fault = "";
-            return Core.Mes.ClientFrameWork.ClientCommon._RemotingHelp.ExecuteMethod(msg, ref fault);
-        }
        
 		#endregion
 
@@ -556,7 +542,7 @@ namespace Core.IxvoZa.Client.BelraNix
                     strSql += " AND tooltype='"+this.cboToolType.Text.ToString().Replace("'", "''")+"' " ;
                 }
                 strSql += " ORDER BY OrderID desc ";
-                DataSet ds = (DataSet)this.proc_Execute("LadleManager", "ReturnTable", strSql);
+                DataSet ds = Base.Client.DBIO.DataBase.OpenClient(strSql);
                 this.ulgrid.DataSource = ds;
                 this.ulgrid.DataBind();
     		}

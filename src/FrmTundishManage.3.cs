@@ -45,14 +45,7 @@ namespace Core.IxvoZa.Client.BelraNix
         /// </summary>
         private DataTable proc_Query(params object[] keyAndValues)
         {
-            CoreClientParam pCoreClient = new CoreClientParam();
-            pCoreClient.ServerName = "Core.IxvoZa.Server.Common.ComDBQuery";
-            pCoreClient.MethodName = "doSimpleQuery";
-            pCoreClient.ServerParams = new object[] { new ArrayList(keyAndValues) };
-            pCoreClient.SourceDataTable = new DataTable();
-            this.ExecuteQueryToDataTable(pCoreClient, CoreInvokeType.Synchronous);
-            if (!string.IsNullOrEmpty(pCoreClient.ReturnInfo)) throw new Exception(pCoreClient.ReturnInfo);
-            return pCoreClient.SourceDataTable;
+            return QueryArray("Core.IxvoZa.Server.Common.ComDBQuery", "doSimpleQuery", new object[] { new ArrayList(keyAndValues) }).Tables[0];
         }
 
         /// <summary>
