@@ -261,13 +261,6 @@ namespace Core.IxvoZa.Client.BelraNix
                         , "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
-                if (Convert.ToInt32(ds_select.Tables[0].Rows[0][0]) == 0)
-                {
-                    MessageBox.Show("［" + strCCMID + "］结晶器［" + strJJQID + "］的当前使用记录不存在，无法修改！", "提示",
-                       MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    this.proc_GetBaseInfo(strCCMID, strJJQID);
-                    return;
-                }
                 #endregion
 
                 #region 操作

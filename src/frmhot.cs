@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using CoreFS.CA06;
-using Core.Mes.Client.Common;
 
 namespace Core.IxvoZa.Client.BelraNix
 {
@@ -45,9 +44,6 @@ namespace Core.IxvoZa.Client.BelraNix
                 MessageBox.Show("起始时间应该小于结束时间!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
-            proc_GetHotTime();
-
-            string strErr = "";
             ArrayList arrNew = new ArrayList();
             arrNew.Add("frmhot_Add");
             arrNew.Add(_strPotNo);//钢包号
@@ -56,9 +52,7 @@ namespace Core.IxvoZa.Client.BelraNix
             arrNew.Add(uDTEEnd.DateTime);//结束时间
             arrNew.Add(txtBakingTime.Text);//烘烤时间
 
-            CommonClientToServer objcts = new CommonClientToServer();
-            objcts.ob = this.ob;
-            objcts.ExecuteQueryFunctions("Core.IxvoZa.Server.Common.ComDBSave", "doSimpleSave", arrNew, ref strErr);
+            string strErr = NoQueryToF("Core.IxvoZa.Server.Common.ComDBSave", "doSimpleSave", new object[] { arrNew }, ob);
             if (strErr != "")
             {
                 MessageBox.Show("添加数据失败！" + strErr, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using CoreFS.CA06;
-using Core.Mes.Client.Common;
 
 namespace Core.IxvoZa.Client.BelraNix
 {
@@ -39,7 +38,6 @@ namespace Core.IxvoZa.Client.BelraNix
                 return;
             }
 
-            string strErr = "";
             ArrayList arrNew = new ArrayList();
             arrNew.Add("frmpotrepaire_Add");
             arrNew.Add(_strPotNo);//钢包号
@@ -50,9 +48,7 @@ namespace Core.IxvoZa.Client.BelraNix
             arrNew.Add(uDTEEnd.DateTime);//维修结束时间
             arrNew.Add(cmbMaterial.Text.Trim());//耐材厂家
 
-            CommonClientToServer objcts = new CommonClientToServer();
-            objcts.ob = this.ob;
-            objcts.ExecuteQueryFunctions("Core.IxvoZa.Server.Common.ComDBSave", "doSimpleSave", arrNew, ref strErr);
+            string strErr = NoQueryToF("Core.IxvoZa.Server.Common.ComDBSave", "doSimpleSave", new object[] { arrNew }, ob);
             if (strErr != "")
             {
                 MessageBox.Show("添加数据失败！" + strErr, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Core.IxvoZa.Client.BelraNix;
 using Infragistics.Win.UltraWinEditors;
@@ -367,20 +366,6 @@ namespace BelraNix.Tests
                 Assert.Contains("修改成功", Ui.Messages[1]);
             });
             Assert.Equal("9|5|12|200X1200|11", Scalar("select VL1 || '|' || VL5 || '|' || USETIMES || '|' || JJQSECTION || '|' || CLASS from DEV_JJQ_USE_DETAIL where CRYSTALLIZERID = 'CR-CR1'"));
-        }
-
-        [Fact]
-        public void PlateEditRefusesACycleNoLongerThere()
-        {
-            Base("CR1", "1", "S2");
-            Use("CR1", 1, "1");
-            Ui.Run(() =>
-            {
-                Open<FrmCrystallizerManageBP>("Query", "CR1");
-                Sql.Exec("delete from DEV_JJQ_USE_DETAIL where CRYSTALLIZERID = 'CR-CR1'");
-                Ui.Shell.Tool("Update").PerformClick();
-                Assert.Contains("不存在，无法修改", Ui.Messages[1]);
-            });
         }
 
         [Fact]

@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using System.Windows.Forms;
 using Core.IxvoZa.Client.BelraNix;
 using Infragistics.Win.UltraWinGrid;
@@ -35,9 +34,6 @@ namespace BelraNix.Tests
         private static UltraGrid Grid(Form frm, string name) { return Ui.Get<UltraGrid>(frm, name); }
 
         private static void Click(Form f, string button) { Ui.Get<Button>(f, button).PerformClick(); }
-
-        /// <summary>Works the next dialog from its own loop, so that the timer can answer the boxes it shows.</summary>
-        private static void Dialog(Action<Form> work) { Ui.Dialogs.Enqueue(f => f.BeginInvoke(new Action(() => work(f)))); }
 
         [Fact]
         public void QueryListsTheFilteredSegments()
@@ -134,7 +130,7 @@ namespace BelraNix.Tests
             Ui.Run(() =>
             {
                 Open();
-                Dialog(f =>
+                Ui.Dialogs.Enqueue(f =>
                 {
                     Ui.Get<CheckBox>(f, "chkCCM").Checked = true;
                     Ui.Get<ComboBox>(f, "cmbCCM").Text = "3#连铸机";
@@ -155,7 +151,7 @@ namespace BelraNix.Tests
             Ui.Run(() =>
             {
                 FrmSegMentManage frm = Open();
-                Dialog(f =>
+                Ui.Dialogs.Enqueue(f =>
                 {
                     Ui.Get<TextBox>(f, "txtNo").Text = "SGT9";
                     Ui.Get<ComboBox>(f, "cmbType").Text = "方坯";
@@ -167,7 +163,7 @@ namespace BelraNix.Tests
                 Ui.Shell.Tool("BaseInfo").PerformClick();
                 Assert.Equal("SGT1;SGT2;SGT9", Ui.Column(Grid(frm, "ulgridBaseInfo"), "扇形段编号"));
                 Assert.Equal("新段", Sql.Rows("select MEMO from DEV_SXD_BASE_INFO where ID = '3#连铸机SGT9'").Rows[0][0]);
-                Dialog(f => { Click(f, "btnDel"); f.Close(); });
+                Ui.Dialogs.Enqueue(f => { Click(f, "btnDel"); f.Close(); });
                 Ui.Shell.Tool("BaseInfo").PerformClick();
                 Assert.Equal("SGT1;SGT2", Ui.Column(Grid(frm, "ulgridBaseInfo"), "扇形段编号"));
             });
@@ -181,7 +177,7 @@ namespace BelraNix.Tests
             Ui.Run(() =>
             {
                 FrmSegMentManage frm = Open();
-                Dialog(f =>
+                Ui.Dialogs.Enqueue(f =>
                 {
                     Ui.Get<ComboBox>(f, "cmbType").Text = "大修";
                     Ui.Get<TextBox>(f, "txtReason").Text = "轴承损坏";
@@ -207,7 +203,7 @@ namespace BelraNix.Tests
             {
                 FrmSegMentManage frm = Open();
                 Grid(frm, "ulgridBaseInfo").Rows[1].Activate();
-                Dialog(f =>
+                Ui.Dialogs.Enqueue(f =>
                 {
                     Ui.Get<ComboBox>(f, "cmbStatus").Text = "上线";
                     Ui.Get<ComboBox>(f, "cmbPos").Text = "7段";
