@@ -255,17 +255,10 @@ namespace Core.IxvoZa.Client.BelraNix
                 System.Data.DataSet ds_select = client_select.ExecuteQueryFunctions("Core.IxvoZa.Server.Common.ComDBQuery",
                     "doSimpleQuery", list_value, ref strRes);
                 // 如果出现错误
-                if ((strRes != "") || ds_select == null || ds_select.Tables.Count <= 0 || ds_select.Tables[0].Rows.Count <= 0)
+                if ((strRes != "") || ds_select == null || ds_select.Tables.Count <= 0 || ds_select.Tables[0].Rows.Count <= 0 || Convert.ToInt32(ds_select.Tables[0].Rows[0][0]) == 0)
                 {
                     MessageBox.Show("［" + strCCMID + "］结晶器［" + strJJQID + "］的当前使用记录修改失败！\r\n" + strRes
                         , "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return;
-                }
-                if (Convert.ToInt32(ds_select.Tables[0].Rows[0][0]) == 0)
-                {
-                    MessageBox.Show("［" + strCCMID + "］结晶器［" + strJJQID + "］的当前使用记录不存在，无法修改！", "提示",
-                       MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    this.proc_GetBaseInfo(strCCMID, strJJQID);
                     return;
                 }
                 #endregion

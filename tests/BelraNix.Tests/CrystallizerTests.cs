@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Core.IxvoZa.Client.BelraNix;
 using Infragistics.Win.UltraWinEditors;
@@ -379,7 +378,8 @@ namespace BelraNix.Tests
                 Open<FrmCrystallizerManageBP>("Query", "CR1");
                 Sql.Exec("delete from DEV_JJQ_USE_DETAIL where CRYSTALLIZERID = 'CR-CR1'");
                 Ui.Shell.Tool("Update").PerformClick();
-                Assert.Contains("不存在，无法修改", Ui.Messages[1]);
+                Assert.Equal(2, Ui.Messages.Count);
+                Assert.Contains("当前使用记录修改失败", Ui.Messages[1]);
             });
         }
 
