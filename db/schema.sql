@@ -39,7 +39,9 @@ create table DEV_TOOL_REPAIR (
     MEMO varchar
 );
 
--- Crystallizers (FrmCrystallizerManage, FrmCrystallizerManageBP, FrmCLRepairDetail)
+-- Crystallizers (FrmCrystallizerManage, FrmCrystallizerManageBP, FrmCLRepairDetail); the plate
+-- mould's use columns: heats used, plate numbers outer / inner / left / right and the plates' counts
+-- VL1..VL6; the sequence gives the ids of new crystallizers (FrmCLBaseInfo)
 create table DEV_JJQ_BASE_INFO (
     ID varchar,
     CRYSTALLIZERID varchar,
@@ -79,21 +81,53 @@ create table DEV_JJQ_USE_DETAIL (
     ENDTIME date,
     SURFACEMAN varchar,
     CAPTAIN varchar,
-    MEMO varchar
+    MEMO varchar,
+    USETIMES varchar,
+    OUTAGE varchar,
+    INNERAGE varchar,
+    LEFTAGE varchar,
+    RIGHTAGE varchar,
+    VL1 varchar,
+    VL2 varchar,
+    VL3 varchar,
+    VL4 varchar,
+    VL5 varchar,
+    VL6 varchar
 );
 
--- Segments (FrmSegMentManage, FrmSGRepairDetail)
+create sequence DEV_JJQ_BASE_INFO_SEQ;
+
+-- Segments (FrmSegMentManage, FrmSGRepairDetail): a segment's caster strand and state ('0' 下线,
+-- '1' 上线, '2' 维修, '3' 备用, as the crystallizers'), its use cycles (NOWSTATUS '1' = the current
+-- cycle) with shift code CLASS (shift digit + crew digit), heats and roller maker
 create table DEV_SXD_BASE_INFO (
     ID varchar,
     CCM_ID varchar,
     SEGMENTID varchar,
-    POSITION varchar
+    POSITION varchar,
+    CCM_S_ID varchar,
+    NOWSTATUS varchar,
+    TYPE varchar,
+    BUYDATE date,
+    MEMO varchar
 );
 
 create table DEV_SXD_USE_DETAIL (
     SEGMENTID varchar,
     CYCID numeric,
-    BEGINTIME date
+    BEGINTIME date,
+    CCM_S_ID varchar,
+    POSITION varchar,
+    NOWSTATUS varchar,
+    CLASS varchar,
+    MOULDNUMBER numeric,
+    AGE numeric,
+    ENDTIME date,
+    ROLLERFACTORY varchar,
+    REASON varchar,
+    SURFACEMAN varchar,
+    CAPTAIN varchar,
+    MEMO varchar
 );
 
 -- Tapping holes (FrmTappingHole)
@@ -188,7 +222,8 @@ create table DEV_ITEM_IN_TOOL_POS (
 );
 
 -- Bakings of every tool, told apart by TOOLTYPE: '铁包' iron ladle (FrmILFireDetail), '4' vacuum
--- tank (FrmVTHotDetail); steel-ladle baking history (frmhothis)
+-- tank (FrmVTHotDetail); steel-ladle baking history (frmhothis), with the baking time frmhot shows
+-- (HOTTIME, minutes)
 create table DEV_TOOLFIRINGDETAIL (
     FIRINGID numeric,
     TOOLTYPE varchar,
@@ -200,7 +235,8 @@ create table DEV_TOOLFIRINGDETAIL (
     ENDTIME date,
     TEMPERATUREBEFOREFIRING numeric,
     TEMPERATUREBEHINDFIRING numeric,
-    MEMO varchar
+    MEMO varchar,
+    HOTTIME numeric
 );
 
 -- Iron ladles (frmIlUse)
@@ -366,27 +402,6 @@ create table DEV_TB_BASE_INFO (
     MEMO varchar
 );
 
--- FrmSegMentManage (issue 10): a segment's caster strand and state ('0' 下线, '1' 上线, '2' 维修,
--- '3' 备用, as the crystallizers'), its use cycles (NOWSTATUS '1' = the current cycle) with shift
--- code CLASS (shift digit + crew digit), heats and roller maker
-alter table DEV_SXD_BASE_INFO add column if not exists CCM_S_ID varchar;
-alter table DEV_SXD_BASE_INFO add column if not exists NOWSTATUS varchar;
-alter table DEV_SXD_BASE_INFO add column if not exists TYPE varchar;
-alter table DEV_SXD_BASE_INFO add column if not exists BUYDATE date;
-alter table DEV_SXD_BASE_INFO add column if not exists MEMO varchar;
-alter table DEV_SXD_USE_DETAIL add column if not exists CCM_S_ID varchar;
-alter table DEV_SXD_USE_DETAIL add column if not exists POSITION varchar;
-alter table DEV_SXD_USE_DETAIL add column if not exists NOWSTATUS varchar;
-alter table DEV_SXD_USE_DETAIL add column if not exists CLASS varchar;
-alter table DEV_SXD_USE_DETAIL add column if not exists MOULDNUMBER numeric;
-alter table DEV_SXD_USE_DETAIL add column if not exists AGE numeric;
-alter table DEV_SXD_USE_DETAIL add column if not exists ENDTIME date;
-alter table DEV_SXD_USE_DETAIL add column if not exists ROLLERFACTORY varchar;
-alter table DEV_SXD_USE_DETAIL add column if not exists REASON varchar;
-alter table DEV_SXD_USE_DETAIL add column if not exists SURFACEMAN varchar;
-alter table DEV_SXD_USE_DETAIL add column if not exists CAPTAIN varchar;
-alter table DEV_SXD_USE_DETAIL add column if not exists MEMO varchar;
-
 -- FrmOxygenLanceManage (issue 13)
 -- Brings each lance's cut count (CUTSULFUR, shown as 割硫次数) up to its number of use records, the
 -- count the lance list once took from DEV_YQ_USE_DETAIL; the screen calls it before every refresh.
@@ -397,10 +412,6 @@ begin
        set CUTSULFUR = (select count(*) from DEV_YQ_USE_DETAIL d where d.OXYGENLANCEID = b.OXYGENLANCEID);
 end;
 $$;
-
--- ladle dialogs and histories (issue 6)
--- frmhot keeps the baking time it shows (minutes) with the baking; frmhothis lists it
-alter table DEV_TOOLFIRINGDETAIL add column if not exists HOTTIME numeric;
 
 -- FrmSteelLadleMgt, frmPotSendArrivall (issues 5, 7)
 -- A steel ladle's base data and current state: the 26 values of the ladle screen's save
@@ -484,19 +495,3 @@ begin
     where LADLEID = p_ladle;
     code := 1; msg := '钢包到达设置成功';
 end $$;
-
--- FrmCrystallizerManage, FrmCrystallizerManageBP (issues 8, 9): the plate mould's use columns (heats
--- used, plate numbers outer / inner / left / right and the plates' counts VL1..VL6) and the ids of
--- new crystallizers (FrmCLBaseInfo)
-alter table DEV_JJQ_USE_DETAIL add column if not exists USETIMES varchar;
-alter table DEV_JJQ_USE_DETAIL add column if not exists OUTAGE varchar;
-alter table DEV_JJQ_USE_DETAIL add column if not exists INNERAGE varchar;
-alter table DEV_JJQ_USE_DETAIL add column if not exists LEFTAGE varchar;
-alter table DEV_JJQ_USE_DETAIL add column if not exists RIGHTAGE varchar;
-alter table DEV_JJQ_USE_DETAIL add column if not exists VL1 varchar;
-alter table DEV_JJQ_USE_DETAIL add column if not exists VL2 varchar;
-alter table DEV_JJQ_USE_DETAIL add column if not exists VL3 varchar;
-alter table DEV_JJQ_USE_DETAIL add column if not exists VL4 varchar;
-alter table DEV_JJQ_USE_DETAIL add column if not exists VL5 varchar;
-alter table DEV_JJQ_USE_DETAIL add column if not exists VL6 varchar;
-create sequence if not exists DEV_JJQ_BASE_INFO_SEQ;

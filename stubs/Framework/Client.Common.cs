@@ -103,7 +103,6 @@ namespace Core.Mes.Client.Common
     }
 }
 
-namespace Core.Mes.Client.Common.Cache { internal class NamespaceMarker { } }
 namespace Core.Mes.Client.Common.Class { internal class NamespaceMarker { } }
 namespace Core.Mes.Client.Common.Common { internal class NamespaceMarker { } }
 namespace Core.Mes.Client.Common.Resources { internal class NamespaceMarker { } }

@@ -10,7 +10,7 @@ namespace Core.IxvoZa.Server
 {
     public static class Db
     {
-        public static string ConnectionString = Environment.GetEnvironmentVariable("BELRANIX_DB")
+        private static readonly string ConnectionString = Environment.GetEnvironmentVariable("BELRANIX_DB")
             ?? "Host=localhost;Database=belranix;Username=belranix;Password=belranix";
 
         /// <summary>Runs a query; values are bound to :1..:n.</summary>

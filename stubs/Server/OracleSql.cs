@@ -15,29 +15,29 @@ namespace Core.IxvoZa.Server
 
         public static string Translate(string sql)
         {
-            // J#STL_BOF_OPTINFO: a name with '#' is quoted, in lower case (FrmPotSendSuccesful.cs:66).
+            // J#STL_BOF_OPTINFO: a name with '#' is quoted, in lower case (FrmPotSendSuccesful.GetData).
             sql = OutsideQuotes(sql, s => Regex.Replace(s, @"(?<![\w$#])[A-Za-z][\w$]*#[\w$#]*", m => "\"" + m.Value.ToLowerInvariant() + "\""));
-            // Bare SYSDATE is the server's local time (FrmEquipStopLog.cs:681).
+            // Bare SYSDATE is the server's local time (FrmEquipStopLog.SaveData).
             sql = OutsideQuotes(sql, s => Regex.Replace(s, @"(?<![\w$#])sysdate(?![\w$#])(?!\s*\()", "localtimestamp(0)", I));
-            // DELETE tbl WHERE .. without FROM (FrmToolStuffBaseInfo.cs:635).
+            // DELETE tbl WHERE .. without FROM (FrmToolStuffBaseInfo.DeleteRow).
             sql = Regex.Replace(sql, @"^\s*delete\s+(?!from\b)", "delete from ", I);
-            // '' is NULL in Oracle: empty boxes written as '' (FrmCrystallizerManage.cs:174, FrmTappingHole.cs:477,
-            // frmIlUse.cs:172), where to_date('') would give year 1 BC.
+            // '' is NULL in Oracle: empty boxes written as '' (FrmCrystallizerManage.proc_Edit, FrmTappingHole.proc_Edit,
+            // frmIlUse.btnAdd_Click), where to_date('') would give year 1 BC.
             sql = EmptyToNull(sql);
-            // Oracle reads a to_date mask in any case, PostgreSQL not "Mi" (frmIlUse.cs:172, 210: 'yyyy-MM-dd HH24:Mi:ss').
+            // Oracle reads a to_date mask in any case, PostgreSQL not "Mi" (frmIlUse.btnAdd_Click, btnUpdate_Click: 'yyyy-MM-dd HH24:Mi:ss').
             sql = Regex.Replace(sql, @"(\bto_date\s*\(\s*(?:'(?:[^']|'')*'|null)\s*,\s*)('[^']*')", m => m.Groups[1].Value + m.Groups[2].Value.ToUpperInvariant(), I);
-            // decode with four pairs, more than orafce has (FrmPotSendSuccesful.cs:66).
+            // decode with four pairs, more than orafce has (FrmPotSendSuccesful.GetData).
             sql = Decode(sql);
-            // "and rownum = 1" becomes "limit 1" on its select (FrmPotSendSuccesful.cs:66).
+            // "and rownum = 1" becomes "limit 1" on its select (FrmPotSendSuccesful.GetData).
             sql = RownumOne(sql);
-            // select distinct .. order by an expression of the selected columns: sorted outside (FrmCrystallizerManage.cs:352).
+            // select distinct .. order by an expression of the selected columns: sorted outside (FrmCrystallizerManage.proc_LoadCLID).
             sql = DistinctOrderBy(sql);
-            // A derived table with no alias gets one (FrmCrystallizerManage.cs:525, FrmCrystallizerManageBP.cs:608,
-            // FrmSegMentManage.cs:596, FrmTappingHole.cs:161, FrmPotSendSuccesful.cs:66).
+            // A derived table with no alias gets one (proc_GetUseInfo of FrmCrystallizerManage, FrmCrystallizerManageBP
+            // and FrmSegMentManage, FrmTappingHole.proc_GetBaseInfo, FrmPotSendSuccesful.GetData).
             sql = AliasDerivedTables(sql);
-            // Outer joins written t1.a = t2.b(+) become "left join t2 on .." (FrmCrystallizerManage.cs:527, 579,
-            // FrmCLRepairDetail.cs:60, FrmSGRepairDetail.cs:71, FrmVTHotDetail.cs:74, FrmOxygenLanceManage.cs:106,
-            // FrmPotSendSuccesful.cs:66, FrmTappingHole.cs:161).
+            // Outer joins written t1.a = t2.b(+) become "left join t2 on .." (FrmCrystallizerManage.proc_GetUseInfo,
+            // proc_GetRepairInfo, proc_Query of FrmCLRepairDetail, FrmSGRepairDetail and FrmVTHotDetail,
+            // FrmOxygenLanceManage.OLInfoToShow, FrmPotSendSuccesful.GetData, FrmTappingHole.proc_GetBaseInfo).
             sql = OuterJoins(sql);
             return sql;
         }
@@ -192,28 +192,15 @@ namespace Core.IxvoZa.Server
             }
         }
 
-        /// <summary>Drops "rownum = 1" from its where and ends that select with "limit 1".</summary>
+        /// <summary>Drops "and rownum = 1" from its where and ends that select with "limit 1".</summary>
         private static string RownumOne(string sql)
         {
-            while (true)
-            {
-                int[] depth = Depths(sql);
-                Match m = Regex.Matches(sql, @"\brownum\s*=\s*1\b", I).Cast<Match>().FirstOrDefault(x => depth[x.Index] >= 0);
-                if (m == null) return sql;
-                int start, end;
-                Scope(sql, depth, m.Index, out start, out end);
-                string before = sql.Substring(0, m.Index), after = sql.Substring(m.Index + m.Length);
-                Match and = Regex.Match(before, @"\s+and\s*$", I);
-                if (and.Success)
-                    before = before.Substring(0, and.Index);
-                else if (Regex.IsMatch(after, @"^\s*and\b", I))
-                    after = Regex.Replace(after, @"^\s*and\b", "", I);
-                else
-                    before = Regex.Replace(before, @"\bwhere\s*$", "", I);
-                end -= sql.Length - before.Length - after.Length;
-                sql = before + after;
-                sql = sql.Substring(0, end) + " limit 1" + sql.Substring(end);
-            }
+            int[] depth = Depths(sql);
+            Match m = Regex.Matches(sql, @"\s+and\s+rownum\s*=\s*1\b", I).Cast<Match>().FirstOrDefault(x => depth[x.Index] >= 0);
+            if (m == null) return sql;
+            int start, end;
+            Scope(sql, depth, m.Index, out start, out end);
+            return sql.Substring(0, m.Index) + sql.Substring(m.Index + m.Length, end - m.Index - m.Length) + " limit 1" + sql.Substring(end);
         }
 
         /// <summary>"select distinct .. order by f(..)" to "select * from (select distinct ..) d_0 order by f(..)".</summary>
