@@ -480,16 +480,7 @@ namespace BelraNix.Tests
         /// <summary>Clicks the tool of a form's own toolbar.</summary>
         private static void Tools(Control parent, string key)
         {
-            foreach (Control c in parent.Controls)
-            {
-                ToolStrip strip = c as ToolStrip;
-                if (strip != null && strip.Items[key] != null)
-                {
-                    strip.Items[key].PerformClick();
-                    return;
-                }
-                Tools(c, key);
-            }
+            Ui.Tool(parent, key).PerformClick();
         }
     }
 }

@@ -44,7 +44,7 @@ namespace BelraNix.Tests
 
         private static UltraGridRow Row(UltraGrid grid, string guid)
         {
-            return grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["SYSGUID"].Text == guid);
+            return Ui.Row(grid, "SYSGUID", guid);
         }
 
         [Fact]

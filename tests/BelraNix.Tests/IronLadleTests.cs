@@ -27,10 +27,7 @@ namespace BelraNix.Tests
 
         private static UltraGridRow Row(UltraGrid grid, string id)
         {
-            foreach (UltraGridRow row in grid.Rows)
-                if (row.Cells["铁包编号"].Text == id)
-                    return row;
-            return null;
+            return Ui.Row(grid, "铁包编号", id);
         }
 
         /// <summary>A mouse click on a tool raises its Click and its strip's ItemClicked.</summary>

@@ -49,26 +49,12 @@ namespace BelraNix.Tests
 
         private static ToolStripItem Tool(FrmSteelLadleMgt frm, string manager, string key)
         {
-            return Find(Ui.Get<UltraToolbarsManager>(frm, manager).DockWithinContainer, key);
-        }
-
-        private static ToolStripItem Find(Control parent, string key)
-        {
-            foreach (Control c in parent.Controls)
-            {
-                ToolStripItem item = c is ToolStrip ? ((ToolStrip)c).Items[key] : Find(c, key);
-                if (item != null)
-                    return item;
-            }
-            return null;
+            return Ui.Tool(Ui.Get<UltraToolbarsManager>(frm, manager).DockWithinContainer, key);
         }
 
         private static UltraGridRow Row(UltraGrid grid, string id, string key = "POTNO")
         {
-            foreach (UltraGridRow row in grid.Rows)
-                if (row.Cells[key].Text == id)
-                    return row;
-            return null;
+            return Ui.Row(grid, key, id);
         }
 
         private static void Select(FrmSteelLadleMgt frm, string id)

@@ -23,7 +23,7 @@ namespace BelraNix.Tests
 
         private static UltraGridRow Lance(FrmOxygenLanceManage frm, string id)
         {
-            return frm.ulgridBaseInfo.Rows.Cast<UltraGridRow>().FirstOrDefault(r => r.Cells["OXYGENLANCEID"].Text == id);
+            return Ui.Row(frm.ulgridBaseInfo, "OXYGENLANCEID", id);
         }
 
         private static string Show(UltraGridRow row, params string[] keys)

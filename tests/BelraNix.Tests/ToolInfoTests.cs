@@ -39,24 +39,13 @@ namespace BelraNix.Tests
 
         private static void Tool(Form f, string key)
         {
-            ToolStrip strip = All(f).OfType<ToolStrip>().First(s => s.Items.ContainsKey(key));
-            strip.Items[key].PerformClick();
+            Ui.Tool(f, key).PerformClick();
             Ui.Pump();
-        }
-
-        private static System.Collections.Generic.IEnumerable<Control> All(Control c)
-        {
-            foreach (Control child in c.Controls)
-            {
-                yield return child;
-                foreach (Control d in All(child))
-                    yield return d;
-            }
         }
 
         private static void ClickRow(UltraGrid grid, string key, string text)
         {
-            grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().First(r => r.Cells[key].Text == text);
+            grid.ActiveRow = Ui.Row(grid, key, text);
             Ui.Click(grid);
         }
 

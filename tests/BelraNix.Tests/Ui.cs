@@ -107,6 +107,27 @@ namespace BelraNix.Tests
             return string.Join(";", texts);
         }
 
+        /// <summary>The first row whose cell in column key shows text, or null.</summary>
+        public static Infragistics.Win.UltraWinGrid.UltraGridRow Row(Infragistics.Win.UltraWinGrid.UltraGrid grid, string key, string text)
+        {
+            foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in grid.Rows)
+                if (row.Cells[key].Text == text)
+                    return row;
+            return null;
+        }
+
+        /// <summary>The tool with this key on any toolbar under parent (a screen's own Infragistics toolbars), or null.</summary>
+        public static ToolStripItem Tool(Control parent, string key)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                ToolStripItem item = c is ToolStrip ? ((ToolStrip)c).Items[key] : Tool(c, key);
+                if (item != null)
+                    return item;
+            }
+            return null;
+        }
+
         /// <summary>A mouse click on a ToolStrip item: its Click and the strip's ItemClicked (Mono's PerformClick raises only the first).</summary>
         public static void Click(ToolStrip strip, string key)
         {
