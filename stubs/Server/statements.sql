@@ -1,3 +1,6 @@
+-- Stand-in for the application server's keyed statements (see README): one block per key, "--@ key"
+-- then the SQL; :1..:n are bound values, {0}, {1} the fragments a doQuery call splices in.
+
 -- FrmToolBaseInfo, FrmToolStuffBaseInfo, FrmToolRepairPositionInfo (issue 16)
 --@ FrmToolStuffBaseInfo_Query1
 select distinct ITEMTYPENAME 材料类型 from DEV_ITEM_TYPE_INFO where ITEMTYPENAME is not null order by 1
