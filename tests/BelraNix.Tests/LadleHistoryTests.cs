@@ -193,13 +193,18 @@ namespace BelraNix.Tests
         }
 
         [Fact]
-        public void RecordARepairAndSeeItInTheRepairHistory()
+        public void RecordARepairAndSeeItInTheRepairHistoryAndOnTheLadleScreen()
         {
             Clean();
+            Sql.Exec("delete from TPM_POTBASEINFO where LADLEID = 'LH6-1'");
+            Sql.Exec("insert into TPM_POTBASEINFO (LADLEID, LVL, POTSTATUS, STATUS) values ('LH6-1', 'B', '干净', '待用')");
             Ui.Run(() =>
             {
-                frmpotrepaire mrp = new frmpotrepaire(new OpeBase());
-                mrp._strPotNo = "LH6-1";
+                FrmSteelLadleMgt frm = Ui.Open<FrmSteelLadleMgt>();
+                UltraGrid list = Ui.Get<UltraGrid>(frm, "ultraGrid1");
+                Control tools = Ui.Get<Infragistics.Win.UltraWinToolbars.UltraToolbarsManager>(frm, "ultraToolbarsManager2").DockWithinContainer;
+                list.ActiveRow = Ui.Row(list, "POTNO", "LH6-1");
+                Ui.Click(list);
                 Ui.Dialogs.Enqueue(f =>
                 {
                     Ui.Get<UltraComboEditor>(f, "cmbRepairPart").Text = "渣线";
@@ -210,14 +215,20 @@ namespace BelraNix.Tests
                     Ui.Get<UltraDateTimeEditor>(f, "uDTEEnd").DateTime = Day.AddHours(2);
                     Ui.Get<Button>(f, "btnOK").PerformClick();
                 });
-                Assert.Equal(DialogResult.OK, mrp.ShowDialog());
-                frmrepairehis mrz = new frmrepairehis(new OpeBase());
-                mrz.potno = "LH6-1";
-                mrz.Show();
-                Dates(mrz, "udteStart", "udteEnd");
-                Click(mrz, "tSpMenus", "QUERY");
-                UltraGrid grid = Ui.Get<UltraGrid>(mrz, "uGrdpairehis");
-                Assert.Equal("渣线|正常|中修|120|濮耐", Ui.Column(grid, "REPAIRPART") + "|" + Ui.Column(grid, "REASON") + "|" + Ui.Column(grid, "REPAIRTYPE") + "|" + Ui.Column(grid, "REPTIME") + "|" + Ui.Column(grid, "MATERIALREPLACING"));
+                Ui.Tool(tools, "repair").PerformClick();
+                string history = null;
+                Ui.Dialogs.Enqueue(f =>
+                {
+                    Dates(f, "udteStart", "udteEnd");
+                    Click(f, "tSpMenus", "QUERY");
+                    UltraGrid grid = Ui.Get<UltraGrid>(f, "uGrdpairehis");
+                    history = Ui.Column(grid, "REPAIRPART") + "|" + Ui.Column(grid, "REASON") + "|" + Ui.Column(grid, "REPAIRTYPE") + "|" + Ui.Column(grid, "REPTIME") + "|" + Ui.Column(grid, "MATERIALREPLACING");
+                    f.Close();
+                });
+                Ui.Tool(tools, "RepairLog").PerformClick();
+                Assert.Equal("渣线|正常|中修|120|濮耐", history);
+                Ui.Click(list);
+                Assert.Equal("渣线", Ui.Get<UltraGrid>(frm, "ultraGrid6").Rows[0].Cells["REPAIRPART"].Text);
             });
         }
     }
