@@ -79,8 +79,7 @@ namespace Infragistics.Win.UltraWinEditors
                 ValueListItem item = DataSource == null ? items.FindByText(value) : null;
                 if (item != null)
                     SelectedIndex = base.Items.IndexOf(item);
-                else
-                    base.Text = value;
+                base.Text = value;
             }
         }
 
@@ -205,7 +204,7 @@ namespace Infragistics.Win.UltraWinEditors
                     return formatString;
                 string mask = maskInput ?? "{date}";
                 mask = mask.Replace("{date}", "yyyy-MM-dd").Replace("{longtime}", "HH:mm:ss").Replace("{time}", "HH:mm");
-                int hour = mask.IndexOf("hh", StringComparison.Ordinal);
+                int hour = mask.IndexOf("hh", StringComparison.OrdinalIgnoreCase);
                 string datePart = hour < 0 ? mask : mask.Substring(0, hour);
                 string timePart = hour < 0 ? "" : mask.Substring(hour);
                 return datePart.Replace("mm", "MM") + timePart.Replace("hh", "HH");

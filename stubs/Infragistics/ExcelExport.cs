@@ -25,7 +25,7 @@ namespace Infragistics.Win.UltraWinGrid.ExcelExport
             UltraGridColumn[] columns = grid.BoundColumns().Where(c => !c.Hidden).ToArray();
             IRow header = sheet.CreateRow(0);
             for (int i = 0; i < columns.Length; i++)
-                header.CreateCell(i).SetCellValue(columns[i].Header.Caption ?? columns[i].Key);
+                header.CreateCell(i).SetCellValue(columns[i].HeaderText);
             for (int r = 0; r < grid.Rows.Count; r++)
             {
                 IRow row = sheet.CreateRow(r + 1);

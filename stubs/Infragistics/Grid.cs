@@ -62,6 +62,7 @@ namespace Infragistics.Win.UltraWinGrid
     public class UltraGridBase : Control, ISupportInitialize
     {
         private readonly DataGridView view = new DataGridView();
+        private readonly Panel filterRow = new Panel { Dock = DockStyle.Top, Height = 22, Visible = false };
         private readonly UltraGridLayout layout;
         private readonly RowsCollection rows;
         private readonly List<UltraGridRow> rowList = new List<UltraGridRow>();
@@ -94,11 +95,15 @@ namespace Infragistics.Win.UltraWinGrid
             view.EditingControlShowing += OnEditingControlShowing;
             view.CurrentCellDirtyStateChanged += OnCurrentCellDirtyStateChanged;
             view.CellValueChanged += OnCellValueChanged;
-            view.DataBindingComplete += delegate { SyncView(); };
+            view.DataBindingComplete += delegate { SyncView(); ApplyFilter(); };
+            view.ColumnWidthChanged += delegate { PlaceFilterBoxes(); };
+            view.Scroll += delegate { PlaceFilterBoxes(); };
+            layout.Override.FilteringChanged += delegate { filterRow.Visible = AllowRowFiltering; ApplyFilter(); };
             view.DataError += delegate(object s, DataGridViewDataErrorEventArgs e) { e.ThrowException = false; };
             view.Click += delegate { OnClick(EventArgs.Empty); };
             view.DoubleClick += delegate { OnDoubleClick(EventArgs.Empty); };
             Controls.Add(view);
+            Controls.Add(filterRow);
         }
 
         public event EventHandler AfterRowActivate;
@@ -284,6 +289,65 @@ namespace Infragistics.Win.UltraWinGrid
             int position = activeRow != null ? activeRow.Index : 0;
             LoadRows();
             KeepActiveRow(position);
+            ApplyFilter();
+        }
+
+        private bool AllowRowFiltering { get { return layout.Override.AllowRowFiltering == DefaultableBoolean.True; } }
+
+        /// <summary>A filter box for each column, keeping the values typed for its key.</summary>
+        private void MakeFilterBoxes()
+        {
+            Dictionary<string, string> typed = filterRow.Controls.Cast<Control>().ToDictionary(b => b.Name, b => b.Text);
+            filterRow.Controls.Clear();
+            foreach (DataGridViewColumn viewColumn in view.Columns)
+            {
+                string text;
+                TextBox box = new TextBox { Name = viewColumn.Name, Tag = viewColumn, Text = typed.TryGetValue(viewColumn.Name, out text) ? text : "" };
+                box.TextChanged += delegate { ApplyFilter(); };
+                filterRow.Controls.Add(box);
+            }
+            PlaceFilterBoxes();
+            ApplyFilter();
+        }
+
+        /// <summary>Puts each filter box over its column as the column is shown.</summary>
+        private void PlaceFilterBoxes()
+        {
+            foreach (TextBox box in filterRow.Controls)
+            {
+                DataGridViewColumn viewColumn = (DataGridViewColumn)box.Tag;
+                Rectangle shown = view.GetColumnDisplayRectangle(viewColumn.Index, false);
+                box.Visible = viewColumn.Visible && shown.Width > 0;
+                box.SetBounds(shown.X, 0, shown.Width, filterRow.Height);
+            }
+        }
+
+        /// <summary>While row filtering is on, shows only the rows whose cells contain each filter box's text.</summary>
+        private void ApplyFilter()
+        {
+            List<TextBox> boxes = filterRow.Controls.Cast<TextBox>().Where(b => AllowRowFiltering && b.Text.Length > 0).ToList();
+            bool[] shown = rowList.Select(row => boxes.All(b => row.Cells[(UltraGridColumn)((DataGridViewColumn)b.Tag).Tag].Text
+                .IndexOf(b.Text, StringComparison.CurrentCultureIgnoreCase) >= 0)).ToArray();
+            // The row at the binding's position cannot be hidden: the position moves to a shown row,
+            // and with no row left the view lets go of the data until one is.
+            bool bound = shown.Length == 0 || shown.Contains(true);
+            if (bound != (view.DataSource != null) && view.Columns.Count > 0)
+                view.DataSource = bound ? list : null;
+            if (view.DataSource == null || view.Rows.Count != shown.Length)
+                return;
+            CurrencyManager position = (CurrencyManager)view.BindingContext[view.DataSource, view.DataMember];
+            if (position.Position >= 0 && position.Position < shown.Length && !shown[position.Position])
+                position.Position = Array.IndexOf(shown, true);
+            for (int i = 0; i < shown.Length; i++)
+                if (view.Rows[i].Visible != shown[i])
+                    view.Rows[i].Visible = shown[i];
+        }
+
+        /// <summary>Empties the filter boxes.</summary>
+        internal void ClearFilters()
+        {
+            foreach (Control box in filterRow.Controls)
+                box.Text = "";
         }
 
         /// <summary>Shows the bound columns in the order of their header positions.</summary>
@@ -304,6 +368,7 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 syncing = false;
             }
+            MakeFilterBoxes();
             SyncView();
         }
 
@@ -340,7 +405,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         private static void ApplyColumn(DataGridViewColumn viewColumn, UltraGridColumn column)
         {
-            viewColumn.HeaderText = column.Header.Caption ?? column.Key;
+            viewColumn.HeaderText = column.HeaderText;
             viewColumn.Visible = !column.Hidden;
             if (column.Width > 0)
                 viewColumn.Width = column.Width;
@@ -547,7 +612,7 @@ namespace Infragistics.Win.UltraWinGrid
         public int Count { get { return rows.Count; } }
         public UltraGridRow this[int index] { get { return rows[index]; } }
 
-        /// <summary>The row at a visible position (no row is ever hidden here).</summary>
+        /// <summary>The row at a position, counted over all rows (filtered-out ones too).</summary>
         public UltraGridRow GetRowAtVisibleIndex(int index) { return index >= 0 && index < rows.Count ? rows[index] : null; }
 
         public IEnumerator GetEnumerator() { return rows.GetEnumerator(); }
@@ -773,12 +838,13 @@ namespace Infragistics.Win.UltraWinGrid
         private readonly ColumnsCollection columns;
         private readonly UltraGridOverride over = new UltraGridOverride();
         private readonly CardSettings cardSettings = new CardSettings();
-        private readonly ColumnFiltersCollection columnFilters = new ColumnFiltersCollection();
+        private readonly ColumnFiltersCollection columnFilters;
         private readonly BandHeader header = new BandHeader();
 
         public UltraGridBand(string key, int parentIndex)
         {
             columns = new ColumnsCollection(this);
+            columnFilters = new ColumnFiltersCollection(this);
         }
 
         internal bool MadeFromData { get; set; }
@@ -816,10 +882,18 @@ namespace Infragistics.Win.UltraWinGrid
         public CardStyle Style { get; set; }
     }
 
-    /// <summary>Column filters; rows are never filtered here, so there is nothing to clear.</summary>
+    /// <summary>Column filters: the values typed in the grid's filter row.</summary>
     public class ColumnFiltersCollection
     {
-        public void ClearAllFilters() { }
+        private readonly UltraGridBand band;
+
+        internal ColumnFiltersCollection(UltraGridBand band) { this.band = band; }
+
+        public void ClearAllFilters()
+        {
+            if (band.Layout != null && band == band.Layout.Grid.Band)
+                band.Layout.Grid.ClearFilters();
+        }
     }
 
     public class ColumnsCollection : IEnumerable
@@ -886,6 +960,9 @@ namespace Infragistics.Win.UltraWinGrid
         internal UltraGridBand Band { get; set; }
         internal DataColumn DataColumn { get; set; }
         internal SortIndicator SortIndicator { get; private set; }
+
+        /// <summary>The header's caption, else the bound column's caption, else the key.</summary>
+        internal string HeaderText { get { return Header.Caption ?? (DataColumn != null ? DataColumn.Caption : Key); } }
 
         public string Key { get; private set; }
         public ColumnHeader Header { get { return header; } }
@@ -993,6 +1070,10 @@ namespace Infragistics.Win.UltraWinGrid
 
     public class UltraGridOverride
     {
+        private DefaultableBoolean allowRowFiltering;
+
+        internal event EventHandler FilteringChanged;
+
         public Appearance ActiveCellAppearance { get; set; } = new Appearance();
         public Appearance ActiveRowAppearance { get; set; } = new Appearance();
         public Appearance CardAreaAppearance { get; set; } = new Appearance();
@@ -1009,7 +1090,14 @@ namespace Infragistics.Win.UltraWinGrid
         public AllowColSizing AllowColSizing { get; set; }
         public AllowColSwapping AllowColSwapping { get; set; }
         public DefaultableBoolean AllowDelete { get; set; }
-        public DefaultableBoolean AllowRowFiltering { get; set; }
+
+        /// <summary>True shows the grid's filter row (on the layout's override).</summary>
+        public DefaultableBoolean AllowRowFiltering
+        {
+            get { return allowRowFiltering; }
+            set { allowRowFiltering = value; FilteringChanged?.Invoke(this, EventArgs.Empty); }
+        }
+
         public RowLayoutSizing AllowRowLayoutCellSizing { get; set; }
         public RowLayoutSizing AllowRowLayoutLabelSizing { get; set; }
         public Infragistics.Win.Layout.GridBagLayoutAllowSpanSizing AllowRowLayoutCellSpanSizing { get; set; }

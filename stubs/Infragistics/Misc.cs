@@ -13,8 +13,14 @@ namespace Infragistics.Win.Misc
     public enum GroupBoxHeaderPosition { Default, BottomRight, LeftInsideBorder, LeftOnBorder, RightOutsideBorder }
     public enum GroupBoxViewStyle { Default, Microsoft2003, Office2003, Office2007, VisualStudio2005, XPExplorerBar }
 
+    /// <summary>A group box; with no caption its contents get the whole box inside its border.</summary>
     public class UltraGroupBox : GroupBox, ISupportInitialize
     {
+        public override Rectangle DisplayRectangle
+        {
+            get { return string.IsNullOrEmpty(Text) ? new Rectangle(1, 1, Math.Max(0, Width - 2), Math.Max(0, Height - 2)) : base.DisplayRectangle; }
+        }
+
         public Appearance Appearance { get; set; } = new Appearance();
         public Appearance HeaderAppearance { get; set; } = new Appearance();
         public GroupBoxBorderStyle BorderStyle { get; set; }

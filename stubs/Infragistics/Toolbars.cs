@@ -91,12 +91,14 @@ namespace Infragistics.Win.UltraWinToolbars
             foreach (ToolStrip strip in strips)
                 strip.Parent?.Controls.Remove(strip);
             strips.Clear();
-            foreach (UltraToolbar toolbar in toolbars)
+            // Toolbars that share a docked row stand side by side in one strip, in DockedColumn order.
+            foreach (IGrouping<int, UltraToolbar> row in toolbars.Cast<UltraToolbar>().GroupBy(t => t.DockedRow).OrderBy(r => r.Key))
             {
-                ToolStrip strip = new ToolStrip { Text = toolbar.Text, GripStyle = ToolStripGripStyle.Hidden, Dock = DockStyle.Top, Visible = visible };
+                ToolStrip strip = new ToolStrip { Text = row.First().Text, GripStyle = ToolStripGripStyle.Hidden, Dock = DockStyle.Top, Visible = visible };
+                foreach (UltraToolbar toolbar in row.OrderBy(t => t.DockedColumn))
                 foreach (ToolBase tool in toolbar.NonInheritedTools)
                 {
-                    if (tool.InstanceProps.IsFirstInGroup && strip.Items.Count > 0)
+                    if ((tool.InstanceProps.IsFirstInGroup || tool == toolbar.NonInheritedTools[0]) && strip.Items.Count > 0)
                         strip.Items.Add(new ToolStripSeparator());
                     ToolBase clicked = tool;
                     tool.Item = new ToolStripButton { Name = tool.Key, DisplayStyle = ToolStripItemDisplayStyle.Text };
@@ -113,7 +115,7 @@ namespace Infragistics.Win.UltraWinToolbars
             }
         }
 
-        /// <summary>Toolbars dock at the top: in this manager's top dock area when there is one.</summary>
+        /// <summary>Toolbars dock at the top, a row under another: in this manager's top dock area, sized to its rows, when there is one.</summary>
         private void Place(ToolStrip strip)
         {
             UltraToolbarsDockArea area = dockWithinContainer.Controls.OfType<UltraToolbarsDockArea>()
@@ -121,7 +123,8 @@ namespace Infragistics.Win.UltraWinToolbars
             if (area != null)
             {
                 area.Controls.Add(strip);
-                area.Height = Math.Max(area.Height, strip.PreferredSize.Height);
+                strip.BringToFront();
+                area.Height = area.Controls.OfType<ToolStrip>().Sum(s => s.PreferredSize.Height);
             }
             else
             {

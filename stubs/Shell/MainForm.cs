@@ -1,5 +1,5 @@
 // Stand-in for the MES client shell (the host): an MDI main window whose menu comes from menu.txt.
-// It opens each screen the way the host does (constructor, ob, Key, MDI child) and routes its
+// It opens each screen the way the host does (constructor, ob, Key, maximized MDI child) and routes its
 // toolbar buttons to the active screen's ToolBar_Click.
 using System;
 using System.Collections.Generic;
@@ -31,7 +31,10 @@ namespace BelraNix.Shell
         {
             Text = "设备管理";
             IsMdiContainer = true;
-            Size = new System.Drawing.Size(1200, 800);
+            // Where no window manager maximizes it, the window fills the screen (at least 1200 x 800).
+            System.Drawing.Rectangle area = System.Windows.Forms.Screen.PrimaryScreen.WorkingArea;
+            StartPosition = FormStartPosition.Manual;
+            Bounds = new System.Drawing.Rectangle(area.X, area.Y, Math.Max(1200, area.Width), Math.Max(800, area.Height));
             WindowState = FormWindowState.Maximized;
             MenuStrip menu = new MenuStrip();
             ToolStripMenuItem top = new ToolStripMenuItem("设备管理");
@@ -76,6 +79,7 @@ namespace BelraNix.Shell
             _open[form] = screen;
             form.FormClosed += delegate { _open.Remove(form); ShowTools(); };
             form.MdiParent = this;
+            form.WindowState = FormWindowState.Maximized;
             form.Show();
             ShowTools();
             return form;

@@ -144,20 +144,31 @@ namespace BelraNix.Tests
                 Ui.Shell.Tool("Export").PerformClick();
                 Assert.Equal("数据导出成功！\r\n需要打开所导出文件吗？", Ui.Messages.Single());
             });
-            Assert.True(new FileInfo(file).Length > 0);
+            using (FileStream stream = File.OpenRead(file))
+            {
+                NPOI.SS.UserModel.ISheet sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(stream).GetSheetAt(0);
+                Assert.Equal("设备号 停机类型 延误时间", string.Join(" ", new[] { 0, 3, 6 }.Select(i => sheet.GetRow(0).GetCell(i).StringCellValue)));
+                Assert.Equal("4#转炉", sheet.GetRow(1).GetCell(0).StringCellValue);
+            }
         }
 
         [Fact]
         public void FilterBoxTogglesRowFiltering()
         {
+            Rows("eslc1");
             Ui.Run(() =>
             {
                 FrmEquipStopLog frm = Ui.Open<FrmEquipStopLog>();
+                UltraGrid grid = Query(frm, 0);
                 UltraCheckEditor filter = Ui.Get<UltraCheckEditor>(frm, "uCkEditorForFilter");
                 filter.Checked = true;
-                Assert.Equal(DefaultableBoolean.True, Ui.Get<UltraGrid>(frm, "ultraGrid1").DisplayLayout.Override.AllowRowFiltering);
+                Ui.FilterBox(grid, "STATIONCODE").Text = "连铸";
+                Assert.Equal("5#连铸", Ui.Shown(grid, "STATIONCODE"));
+                Ui.FilterBox(grid, "STATIONCODE").Text = "3#";
+                Assert.Equal("", Ui.Shown(grid, "STATIONCODE"));
                 filter.Checked = false;
-                Assert.Equal(DefaultableBoolean.False, Ui.Get<UltraGrid>(frm, "ultraGrid1").DisplayLayout.Override.AllowRowFiltering);
+                Assert.Equal("", Ui.FilterBox(grid, "STATIONCODE").Text);
+                Assert.Equal("4#转炉;5#连铸", Ui.Shown(grid, "STATIONCODE"));
             });
         }
     }

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using Core.IxvoZa.Client.BelraNix;
 using Xunit;
@@ -11,7 +12,8 @@ namespace BelraNix.Tests
         {
             Ui.Run(() =>
             {
-                ToolStripMenuItem top = (ToolStripMenuItem)Ui.Shell.MainMenuStrip.Items[0];
+                // A maximized screen puts its window menu before the shell's own.
+                ToolStripMenuItem top = Ui.Shell.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "设备管理");
                 foreach (ToolStripItem item in top.DropDownItems)
                     if (item.Text == "出钢口管理")
                         item.PerformClick();

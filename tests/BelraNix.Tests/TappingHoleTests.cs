@@ -121,14 +121,18 @@ namespace BelraNix.Tests
         [Fact]
         public void FilterBoxTogglesRowFilteringOfTheUseGrid()
         {
+            Rows();
             Ui.Run(() =>
             {
                 FrmTappingHole frm = Ui.Open<FrmTappingHole>();
                 UltraGrid use = Ui.Get<UltraGrid>(frm, "ultraGrid2");
                 Check(frm, "cbxGL", true);
-                Assert.Equal(DefaultableBoolean.True, use.DisplayLayout.Override.AllowRowFiltering);
+                Ui.FilterBox(use, "出钢口编号").Text = "1th1";
+                Assert.Equal("1TH1", Ui.Shown(use, "出钢口编号"));
                 Check(frm, "cbxGL", false);
-                Assert.Equal(DefaultableBoolean.False, use.DisplayLayout.Override.AllowRowFiltering);
+                Assert.Equal("", Ui.FilterBox(use, "出钢口编号").Text);
+                Assert.Equal(Ui.Column(use, "出钢口编号"), Ui.Shown(use, "出钢口编号"));
+                Assert.Contains("2TH1", Ui.Shown(use, "出钢口编号"));
             });
         }
     }

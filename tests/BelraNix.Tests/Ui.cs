@@ -107,6 +107,22 @@ namespace BelraNix.Tests
             return string.Join(";", texts);
         }
 
+        /// <summary>The texts of one column in the rows a user sees (those the filter row leaves), joined with ';'.</summary>
+        public static string Shown(Infragistics.Win.UltraWinGrid.UltraGrid grid, string key)
+        {
+            List<string> texts = new List<string>();
+            foreach (DataGridViewRow row in ((DataGridView)grid.Controls[0]).Rows)
+                if (row.Visible)
+                    texts.Add(Convert.ToString(row.Cells[key].FormattedValue));
+            return string.Join(";", texts);
+        }
+
+        /// <summary>The box of the grid's filter row over column key.</summary>
+        public static TextBox FilterBox(Infragistics.Win.UltraWinGrid.UltraGrid grid, string key)
+        {
+            return (TextBox)grid.Controls.Find(key, true)[0];
+        }
+
         /// <summary>The first row whose cell in column key shows text, or null.</summary>
         public static Infragistics.Win.UltraWinGrid.UltraGridRow Row(Infragistics.Win.UltraWinGrid.UltraGrid grid, string key, string text)
         {
