@@ -635,6 +635,7 @@ namespace Core.IxvoZa.Client.BelraNix
                         return;
                     }
                     mra._ds = _dsMain.Copy();
+                    mra.Owner = this;
                     mra.ShowDialog();
                     break;
                 case "ranklog":

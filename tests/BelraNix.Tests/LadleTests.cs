@@ -301,6 +301,25 @@ namespace BelraNix.Tests
         }
 
         [Fact]
+        public void SendsFromTheArrivalDialog()
+        {
+            SendData();
+            Ladle("TL-S3", "待用");
+            Ui.Run(() =>
+            {
+                FrmSteelLadleMgt frm = Open();
+                Ui.Dialogs.Enqueue(f =>
+                {
+                    Ui.Get<Control>(f, "cmbNoLadle").Text = "TL-S3";
+                    Ui.Get<Button>(f, "btnOK").PerformClick();
+                });
+                Tool(frm, "ultraToolbarsManager1", "PotArrival").PerformClick();
+                Assert.Empty(Ui.Messages);
+                Assert.Equal("在用", Row(Ui.Get<UltraGrid>(frm, "ultraGrid1"), "TL-S3").Cells["POTSTATE"].Text);
+            });
+        }
+
+        [Fact]
         public void RefusesToSendALadleNoLongerWaiting()
         {
             SendData();

@@ -18,6 +18,7 @@ namespace BelraNix.Tests
         private static readonly System.Collections.Concurrent.BlockingCollection<Action> Work = new System.Collections.Concurrent.BlockingCollection<Action>();
         private static BelraNix.Shell.MainForm _shell;
         private static readonly HashSet<Form> Answered = new HashSet<Form>();
+        private static Exception _dialogError;
 
         /// <summary>Texts of the modal boxes answered during the last Run.</summary>
         public static readonly List<string> Messages = new List<string>();
@@ -57,6 +58,8 @@ namespace BelraNix.Tests
                     Answers.Clear();
                     Dialogs.Clear();
                     Answered.Clear();
+                    error = _dialogError ?? error;
+                    _dialogError = null;
                     done.Set();
                 }
             });
@@ -185,9 +188,10 @@ namespace BelraNix.Tests
                 }
                 else if (Dialogs.Count > 0 && Answered.Add(f))
                 {
-                    // Run after this tick, so that boxes the action raises are answered too.
+                    // Run after this tick, so that boxes the action raises are answered too. An exception
+                    // would be lost in BeginInvoke and leave the dialog open: it closes the dialog and fails the Run.
                     Action<Form> action = Dialogs.Dequeue();
-                    f.BeginInvoke(new Action(() => action(f)));
+                    f.BeginInvoke(new Action(() => { try { action(f); } catch (Exception ex) { _dialogError = ex; f.Close(); } }));
                 }
                 else
                     continue;
