@@ -64,7 +64,7 @@ namespace Core.IxvoZa.Client.BelraNix
                     return;
                 }
 
-                ((FrmTappingHole)this.Tag).proc_GetUseInfo();
+                ((FrmTappingHole)this.Tag).ToolBar_Click(this, "Query");
                 MessageBox.Show(strPosition + "出钢口更换成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 this.DialogResult = DialogResult.OK;
             }
