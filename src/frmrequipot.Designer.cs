@@ -67,7 +67,7 @@ namespace Core.IxvoZa.Client.BelraNix
             // 
             this.btnOK.Location = new System.Drawing.Point(48, 70);
             this.btnOK.Name = "btnOK";
-            this.btnOK.Size = new System.Drawing.Size(70, 24);
+            this.btnOK.Size = new System.Drawing.Size(68, 25);
             this.btnOK.TabIndex = 1;
             this.btnOK.Text = "确 定";
             this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
@@ -77,7 +77,7 @@ namespace Core.IxvoZa.Client.BelraNix
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Location = new System.Drawing.Point(134, 70);
             this.btnCancel.Name = "btnCancel";
-            this.btnCancel.Size = new System.Drawing.Size(70, 24);
+            this.btnCancel.Size = new System.Drawing.Size(68, 25);
             this.btnCancel.TabIndex = 2;
             this.btnCancel.Text = "取 消";
             // 
