@@ -63,31 +63,6 @@ namespace BelraNix.Tests
             return frm;
         }
 
-        /// <summary>Opens a dialog, works it (Ui runs this from its own loop, answering its boxes), then closes it.</summary>
-        private static void Dialog(Action open, Action<Form> body)
-        {
-            Exception error = null;
-            Ui.Dialogs.Enqueue(f =>
-            {
-                try { body(f); }
-                catch (Exception ex) { error = ex; }
-                finally { f.Close(); }
-            });
-            open();
-            if (error != null)
-                throw new Exception(error.Message, error);
-        }
-
-        private static Action Tool(string key)
-        {
-            return () => Ui.Shell.Tool(key).PerformClick();
-        }
-
-        private static void Click(Form f, string button)
-        {
-            Ui.Get<Button>(f, button).PerformClick();
-        }
-
         // ---- FrmCrystallizerManage (issue 8)
 
         [Fact]
@@ -198,16 +173,18 @@ namespace BelraNix.Tests
             Ui.Run(() =>
             {
                 Open<FrmCrystallizerManage>("select");
-                Dialog(Tool("MTRecordQuery"), f =>
+                Ui.Dialogs.Enqueue(f =>
                 {
                     Ui.Get<CheckBox>(f, "chkQStartTime").Checked = false;
                     Ui.Get<CheckBox>(f, "chkCCM").Checked = true;
                     Ui.Get<UltraComboEditor>(f, "ucmbCCM").Text = CCM;
                     Ui.Get<CheckBox>(f, "chkQLadleName").Checked = true;
                     Ui.Get<UltraComboEditor>(f, "ucmbID").Text = "CR2";
-                    Tools(f, "Query");
+                    Ui.Tool(f, "Query").PerformClick();
                     Assert.Equal("磨损", Ui.Column(Ui.Get<UltraGrid>(f, "ugrdBaseInfo"), "维修原因"));
+                    f.Close();
                 });
+                Ui.Shell.Tool("MTRecordQuery").PerformClick();
             });
         }
 
@@ -217,20 +194,22 @@ namespace BelraNix.Tests
             Ui.Run(() =>
             {
                 FrmCrystallizerManage frm = Open<FrmCrystallizerManage>("select");
-                Dialog(Tool("BasicInfo"), f =>
+                Ui.Dialogs.Enqueue(f =>
                 {
                     Ui.Get<UltraComboEditor>(f, "cmbCCM").Text = CCM;
                     Ui.Get<UltraComboEditor>(f, "ucmeID").Text = "CR9";
                     Ui.Get<UltraComboEditor>(f, "cmbType").Text = "方坯";
                     Ui.Get<UltraDateTimeEditor>(f, "udteBuy").Text = "2024-03-05";
                     Ui.Get<TextBox>(f, "txtAge").Text = "1200";
-                    Click(f, "btnAdd");
+                    Ui.Get<Button>(f, "btnAdd").PerformClick();
                     Assert.Equal("CR9", Ui.Column(Ui.Get<UltraGrid>(frm, "ulgridBaseInfo"), "结晶器编号"));
                     Ui.Get<TextBox>(f, "txtMemo").Text = "新购";
-                    Click(f, "btnUpdate");
+                    Ui.Get<Button>(f, "btnUpdate").PerformClick();
                     Assert.Equal("2|2024-03-05|1200|新购|3", Scalar("select TYPE || '|' || to_char(BUYDATE, 'YYYY-MM-DD') || '|' || AGE || '|' || MEMO || '|' || NOWSTATUS from DEV_JJQ_BASE_INFO where CRYSTALLIZERID = 'CR9'"));
-                    Click(f, "btnDel");
+                    Ui.Get<Button>(f, "btnDel").PerformClick();
+                    f.Close();
                 });
+                Ui.Shell.Tool("BasicInfo").PerformClick();
                 Assert.Equal(new[] { "结晶器［CR9］新增成功！", "结晶器［CR9］修改成功！", "确定要删除结晶器［CR9］吗？", "结晶器［CR9］删除成功！" }, Ui.Messages);
             });
             Assert.Equal(0, Sql.Rows("select 1 from DEV_JJQ_BASE_INFO where CRYSTALLIZERID = 'CR9'").Rows.Count);
@@ -244,7 +223,8 @@ namespace BelraNix.Tests
             Ui.Run(() =>
             {
                 Open<FrmCrystallizerManage>("select", "CR1");
-                Dialog(Tool("BasicInfo"), f => Click(f, "btnDel"));
+                Ui.Dialogs.Enqueue(f => { Ui.Get<Button>(f, "btnDel").PerformClick(); f.Close(); });
+                Ui.Shell.Tool("BasicInfo").PerformClick();
                 Assert.Contains("存在使用记录或维修记录，不能删除", Ui.Messages[1]);
             });
             Assert.Equal(1, Sql.Rows("select 1 from DEV_JJQ_BASE_INFO where ID = 'CR-CR1'").Rows.Count);
@@ -257,14 +237,16 @@ namespace BelraNix.Tests
             Ui.Run(() =>
             {
                 FrmCrystallizerManage frm = Open<FrmCrystallizerManage>("select", "CR1");
-                Dialog(Tool("JJQMT"), f =>
+                Ui.Dialogs.Enqueue(f =>
                 {
                     Ui.Get<TextBox>(f, "txtReason").Text = "漏水";
-                    Click(f, "btnSend");
+                    Ui.Get<Button>(f, "btnSend").PerformClick();
                     Assert.Equal("漏水", Ui.Get<TextBox>(frm, "txtReason1").Text);
                     Assert.Equal("2", Scalar("select NOWSTATUS from DEV_JJQ_BASE_INFO where ID = 'CR-CR1'"));
-                    Click(f, "btnBack");
+                    Ui.Get<Button>(f, "btnBack").PerformClick();
+                    f.Close();
                 });
+                Ui.Shell.Tool("JJQMT").PerformClick();
                 Assert.Equal(new[] { "结晶器［CR1］送修成功！", "结晶器［CR1］修复成功！" }, Ui.Messages);
             });
             Assert.Equal("3", Scalar("select NOWSTATUS from DEV_JJQ_BASE_INFO where ID = 'CR-CR1'"));
@@ -278,7 +260,8 @@ namespace BelraNix.Tests
             Ui.Run(() =>
             {
                 Open<FrmCrystallizerManage>("select", "CR1");
-                Dialog(Tool("JJQMT"), f => Click(f, "btnSend"));
+                Ui.Dialogs.Enqueue(f => { Ui.Get<Button>(f, "btnSend").PerformClick(); f.Close(); });
+                Ui.Shell.Tool("JJQMT").PerformClick();
                 Assert.Contains("正在使用，请先下线再送修", Ui.Messages[0]);
             });
             Assert.Equal(0, Sql.Rows("select 1 from DEV_TOOL_REPAIR where REPAIRTOOLID = 'CR-CR1'").Rows.Count);
@@ -293,7 +276,8 @@ namespace BelraNix.Tests
                 Ui.Get<UltraComboEditor>(f, "cmbBC").Text = "夜";
                 Ui.Get<UltraComboEditor>(f, "cmbBB").Text = "乙";
             }
-            Click(f, "btnOK");
+            Ui.Get<Button>(f, "btnOK").PerformClick();
+            f.Close();
         }
 
         [Fact]
@@ -305,10 +289,12 @@ namespace BelraNix.Tests
             {
                 FrmCrystallizerManage frm = Open<FrmCrystallizerManage>("select", "CR1");
                 UltraGrid grid = Ui.Get<UltraGrid>(frm, "ulgridBaseInfo");
-                Dialog(() => Ui.DoubleClickRow(grid, grid.ActiveRow.Index), f => Operate(f, "上线", "S4"));
+                Ui.Dialogs.Enqueue(f => Operate(f, "上线", "S4"));
+                Ui.DoubleClickRow(grid, grid.ActiveRow.Index);
                 Assert.Equal("上线;下线", Ui.Column(Ui.Get<UltraGrid>(frm, "ulgridUseInfo"), "状态"));
                 Assert.Equal("S4", grid.ActiveRow.Cells["流号"].Text);
-                Dialog(() => Ui.DoubleClickRow(grid, grid.ActiveRow.Index), f => Operate(f, "下线"));
+                Ui.Dialogs.Enqueue(f => Operate(f, "下线"));
+                Ui.DoubleClickRow(grid, grid.ActiveRow.Index);
                 Assert.Equal(new[] { "结晶器［CR1］上线成功！", "结晶器［CR1］下线成功！" }, Ui.Messages);
             });
             Assert.Equal("0|-", Scalar("select NOWSTATUS || '|' || coalesce(CCM_S_ID, '-') from DEV_JJQ_BASE_INFO where ID = 'CR-CR1'"));
@@ -362,7 +348,7 @@ namespace BelraNix.Tests
                 FrmCrystallizerManageBP frm = Open<FrmCrystallizerManageBP>("Query", "CR1");
                 Ui.Get<TextBox>(frm, "tbCS1").Text = "9";
                 Ui.Get<TextBox>(frm, "tbSYCS").Text = "12";
-                Tools(frm, "Modfiy");
+                Ui.Tool(frm, "Modfiy").PerformClick();
                 Assert.Contains("修改成功", Ui.Messages[1]);
             });
             Assert.Equal("9|5|12|200X1200|11", Scalar("select VL1 || '|' || VL5 || '|' || USETIMES || '|' || JJQSECTION || '|' || CLASS from DEV_JJQ_USE_DETAIL where CRYSTALLIZERID = 'CR-CR1'"));
@@ -407,8 +393,12 @@ namespace BelraNix.Tests
             Ui.Run(() =>
             {
                 FrmCrystallizerManageBP frm = Open<FrmCrystallizerManageBP>("Query", "CR1");
-                Dialog(() => Tools(frm, "RepairDetail"), f =>
-                    Assert.Contains("CR1", Ui.Column(Ui.Get<UltraGrid>(f, "ugrdBaseInfo"), "结晶器编号")));
+                Ui.Dialogs.Enqueue(f =>
+                {
+                    Assert.Contains("CR1", Ui.Column(Ui.Get<UltraGrid>(f, "ugrdBaseInfo"), "结晶器编号"));
+                    f.Close();
+                });
+                Ui.Tool(frm, "RepairDetail").PerformClick();
             });
         }
 
@@ -419,12 +409,14 @@ namespace BelraNix.Tests
             Ui.Run(() =>
             {
                 FrmCrystallizerManageBP frm = Open<FrmCrystallizerManageBP>("Query", "CR1");
-                Dialog(Tool("BaseInfo"), f =>
+                Ui.Dialogs.Enqueue(f =>
                 {
                     Assert.Equal("CR1", Ui.Get<UltraComboEditor>(f, "ucmeID").Text);
                     Ui.Get<TextBox>(f, "txtMemo").Text = "宽面";
-                    Click(f, "btnUpdate");
+                    Ui.Get<Button>(f, "btnUpdate").PerformClick();
+                    f.Close();
                 });
+                Ui.Shell.Tool("BaseInfo").PerformClick();
                 Assert.Equal("宽面", Ui.Get<UltraGrid>(frm, "ulgridBaseInfo").ActiveRow.Cells["备注"].Text);
             });
         }
@@ -436,11 +428,13 @@ namespace BelraNix.Tests
             Ui.Run(() =>
             {
                 FrmCrystallizerManageBP frm = Open<FrmCrystallizerManageBP>("Query", "CR1");
-                Dialog(() => Tools(frm, "JJQWX"), f =>
+                Ui.Dialogs.Enqueue(f =>
                 {
                     Ui.Get<TextBox>(f, "txtReason").Text = "裂纹";
-                    Click(f, "btnSend");
+                    Ui.Get<Button>(f, "btnSend").PerformClick();
+                    f.Close();
                 });
+                Ui.Tool(frm, "JJQWX").PerformClick();
                 Assert.Equal("裂纹", Ui.Get<TextBox>(frm, "tbReason1").Text);
                 Assert.Equal("维修", Ui.Get<UltraGrid>(frm, "ulgridBaseInfo").ActiveRow.Cells["状态"].Text);
             });
@@ -454,12 +448,14 @@ namespace BelraNix.Tests
             Ui.Run(() =>
             {
                 Open<FrmCrystallizerManageBP>("Query");
-                Dialog(Tool("PLUGIN"), f =>
+                Ui.Dialogs.Enqueue(f =>
                 {
                     UltraGrid grid = Ui.Get<UltraGrid>(f, "ugrdPlugin");
                     UltraGridRow row = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["结晶器编号"].Text == "CR1");
                     Assert.Equal("W1|7", row.Cells["外弧铜板"].Text + "|" + row.Cells["外弧次数"].Text);
+                    f.Close();
                 });
+                Ui.Shell.Tool("PLUGIN").PerformClick();
             });
         }
 
@@ -470,17 +466,12 @@ namespace BelraNix.Tests
             Ui.Run(() =>
             {
                 FrmCrystallizerManageBP frm = Open<FrmCrystallizerManageBP>("Query", "CR1");
-                Dialog(() => Ui.DoubleClickRow(Ui.Get<UltraGrid>(frm, "ulgridBaseInfo"), Ui.Get<UltraGrid>(frm, "ulgridBaseInfo").ActiveRow.Index), f => Operate(f, "上线", "S3"));
+                Ui.Dialogs.Enqueue(f => Operate(f, "上线", "S3"));
+                Ui.DoubleClickRow(Ui.Get<UltraGrid>(frm, "ulgridBaseInfo"), Ui.Get<UltraGrid>(frm, "ulgridBaseInfo").ActiveRow.Index);
                 Assert.Equal("上线", Ui.Column(Ui.Get<UltraGrid>(frm, "ulgridUseInfo"), "状态"));
                 Assert.Equal("夜", Ui.Get<ComboBox>(frm, "cbbBC").Text);
                 Assert.Equal(new[] { "结晶器［CR1］上线成功！" }, Ui.Messages);
             });
-        }
-
-        /// <summary>Clicks the tool of a form's own toolbar.</summary>
-        private static void Tools(Control parent, string key)
-        {
-            Ui.Tool(parent, key).PerformClick();
         }
     }
 }

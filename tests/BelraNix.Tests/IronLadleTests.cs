@@ -30,12 +30,6 @@ namespace BelraNix.Tests
             return Ui.Row(grid, "铁包编号", id);
         }
 
-        /// <summary>A mouse click on a tool raises its Click and its strip's ItemClicked.</summary>
-        private static void Click(Form f, string key)
-        {
-            Ui.Click(Ui.Get<ToolStrip>(f, "toolStrip1"), key);
-        }
-
         [Fact]
         public void ScreenListsLadlesAndQueryKeepsTheChosenOne()
         {
@@ -66,7 +60,7 @@ namespace BelraNix.Tests
                 {
                     Ui.Get<UltraComboEditor>(f, "ucmeID").Text = "IL2";
                     Ui.Get<TextBox>(f, "txtAgeTS").Text = "3";
-                    Click(f, "ADD");
+                    Ui.Click(f, "toolStrip1", "ADD");
                     f.Close();
                 });
                 Ui.Shell.Tool("BaseInfo").PerformClick();
@@ -90,10 +84,10 @@ namespace BelraNix.Tests
                 {
                     shown = Ui.Get<UltraComboEditor>(f, "ucmeID").Text + " " + Ui.Get<TextBox>(f, "txtProduct").Text;
                     Ui.Get<TextBox>(f, "txtAgeTS").Text = "6";
-                    Click(f, "EDIT");
+                    Ui.Click(f, "toolStrip1", "EDIT");
                     Ui.Get<TextBox>(f, "txtAgeTS").Text = "5";
                     Ui.Get<TextBox>(f, "txtMemo").Text = "补砖";
-                    Click(f, "EDIT");
+                    Ui.Click(f, "toolStrip1", "EDIT");
                     f.Close();
                 });
                 Ui.Shell.Tool("BaseInfo").PerformClick();
@@ -116,9 +110,9 @@ namespace BelraNix.Tests
                 UltraGrid grid = OpenAt("IL4A");
                 Ui.Dialogs.Enqueue(f =>
                 {
-                    Click(f, "DEL");
+                    Ui.Click(f, "toolStrip1", "DEL");
                     Ui.Get<UltraComboEditor>(f, "ucmeID").Text = "IL4B";
-                    Click(f, "DEL");
+                    Ui.Click(f, "toolStrip1", "DEL");
                     f.Close();
                 });
                 Ui.Shell.Tool("BaseInfo").PerformClick();
@@ -208,12 +202,12 @@ namespace BelraNix.Tests
                     browsed = Ui.Get<ComboBox>(f, "cboCyc").Text + " " + Ui.Get<TextBox>(f, "txtCurAge").Text;
                     Ui.Get<TextBox>(f, "txtCurAge").Text = "11";
                     Ui.Get<ComboBox>(f, "cboNowPosition").Text = "IL7站";
-                    Click(f, "ADD");
+                    Ui.Click(f, "toolStrip1", "ADD");
                     Ui.Get<TextBox>(f, "txtUseDetailMemo").Text = "换衬";
-                    Click(f, "EDIT");
+                    Ui.Click(f, "toolStrip1", "EDIT");
                     Ui.Get<ComboBox>(f, "cboCyc").SelectedIndex = 1;
-                    Click(f, "DEL");
-                    Click(f, "CLOSE");
+                    Ui.Click(f, "toolStrip1", "DEL");
+                    Ui.Click(f, "toolStrip1", "CLOSE");
                 });
                 Ui.Shell.Tool("UseDetail").PerformClick();
                 Assert.Equal(new[] { "添加数据成功！", "修改数据成功！", "真的删除该记录么？", "删除数据成功！" }, Ui.Messages);

@@ -34,12 +34,6 @@ namespace BelraNix.Tests
             Sql.Exec("insert into DEV_TOOLSENDDETAIL (SENDID, SENDTOOLNAME, SENDTOOLID, SENDOVENID, SENDGRADE, SENDTIME) values (0, '钢包', :1, :2, :3, :4)", ladle, heat, grade, time);
         }
 
-        /// <summary>A click on a tool of the form's ToolStrip (Mono's PerformClick raises no ItemClicked).</summary>
-        static void Click(Form f, string strip, string key)
-        {
-            Ui.Click(Ui.Get<ToolStrip>(f, strip), key);
-        }
-
         static void Dates(Form f, string start, string end)
         {
             Ui.Get<UltraDateTimeEditor>(f, start).DateTime = Day.Date.AddDays(-1);
@@ -51,7 +45,7 @@ namespace BelraNix.Tests
         {
             string path = Path.Combine(Globals.ExportFolder, f.Text + ".xls");
             File.Delete(path);
-            Click(f, strip, "EXPORT");
+            Ui.Click(f, strip, "EXPORT");
             List<string> cells = new List<string>();
             using (FileStream stream = File.OpenRead(path))
                 foreach (IRow row in new HSSFWorkbook(stream).GetSheetAt(0))
@@ -74,7 +68,7 @@ namespace BelraNix.Tests
                 FrmPotSendSuccesful mrb = new FrmPotSendSuccesful(new OpeBase());
                 mrb.Show();
                 Dates(mrb, "udteStart", "udteEnd");
-                Click(mrb, "toolStrip1", "QUERY");
+                Ui.Click(mrb, "toolStrip1", "QUERY");
                 UltraGrid grid = Ui.Get<UltraGrid>(mrb, "uGrdSendHiy");
                 Assert.Equal("LH6-1|乙|唐耐|2006-06-06 10:00:00", Ui.Column(grid, "SENDTOOLID") + "|" + Ui.Column(grid, "SHIFTCODE") + "|" + Ui.Column(grid, "SKATEFACTORY") + "|" + Ui.Column(grid, "SENDTIME"));
                 Assert.Contains("LH6-1;LH6H1;B;乙", Export(mrb, "toolStrip1"));
@@ -99,7 +93,7 @@ namespace BelraNix.Tests
                 Dates(mrpa, "uDTEStart", "udteEnd");
                 Ui.Get<CheckBox>(mrpa, "chkLevel").Checked = true;
                 Ui.Get<UltraComboEditor>(mrpa, "cmbLevel").Text = "B";
-                Click(mrpa, "tSpMenubar", "QUERY");
+                Ui.Click(mrpa, "tSpMenubar", "QUERY");
                 UltraGrid grid = Ui.Get<UltraGrid>(mrpa, "uGrdtrank");
                 Assert.Equal("LH6H1|B|丙", Ui.Column(grid, "SENDOVENID") + "|" + Ui.Column(grid, "SENDGRADE") + "|" + Ui.Column(grid, "SHIFTCODE"));
                 Assert.Contains("LH6-1;LH6H1;B;丙", Export(mrpa, "tSpMenubar"));
@@ -118,9 +112,9 @@ namespace BelraNix.Tests
                 mr.Show();
                 Dates(mr, "uDTEStart", "uDTEEnd");
                 UltraGrid grid = Ui.Get<UltraGrid>(mr, "uGrdhothis");
-                Click(mr, "tSpMenubar", "QUERY");
+                Ui.Click(mr, "tSpMenubar", "QUERY");
                 Assert.Equal("2", Ui.Column(grid, "OVENID"));
-                Click(mr, "tSpMenubar", "ALL");
+                Ui.Click(mr, "tSpMenubar", "ALL");
                 Assert.Equal("LH6-1;LH6-2", Ui.Column(grid, "FIRINGTOOLID"));
                 Assert.Contains("LH6-2;5", Export(mr, "tSpMenubar"));
             });
@@ -138,9 +132,9 @@ namespace BelraNix.Tests
                 mrz.Show();
                 Dates(mrz, "udteStart", "udteEnd");
                 UltraGrid grid = Ui.Get<UltraGrid>(mrz, "uGrdpairehis");
-                Click(mrz, "tSpMenus", "QUERY");
+                Ui.Click(mrz, "tSpMenus", "QUERY");
                 Assert.Equal("渣线|240", Ui.Column(grid, "REPAIRPART") + "|" + Ui.Column(grid, "REPTIME"));
-                Click(mrz, "tSpMenus", "ALL");
+                Ui.Click(mrz, "tSpMenus", "ALL");
                 Assert.Equal("小修;大修", Ui.Column(grid, "REPAIRTYPE"));
                 Assert.Contains("LH6-2;机构", Export(mrz, "tSpMenus"));
             });
@@ -158,9 +152,9 @@ namespace BelraNix.Tests
                 mrw.Show();
                 Dates(mrw, "udteStart", "udteEnd");
                 UltraGrid grid = Ui.Get<UltraGrid>(mrw, "uGrdkHIS");
-                Click(mrw, "toolStrip1", "QUERY");
+                Ui.Click(mrw, "toolStrip1", "QUERY");
                 Assert.Equal("LH6H1", Ui.Column(grid, "HEATNO"));
-                Click(mrw, "toolStrip1", "ALL");
+                Ui.Click(mrw, "toolStrip1", "ALL");
                 Assert.Equal("LH6-1;LH6-2", Ui.Column(grid, "LADLEID"));
                 Assert.Contains("LH6-2;LH6H2", Export(mrw, "toolStrip1"));
             });
@@ -186,7 +180,7 @@ namespace BelraNix.Tests
                 mr.potno = "LH6-1";
                 mr.Show();
                 Dates(mr, "uDTEStart", "uDTEEnd");
-                Click(mr, "tSpMenubar", "QUERY");
+                Ui.Click(mr, "tSpMenubar", "QUERY");
                 UltraGrid grid = Ui.Get<UltraGrid>(mr, "uGrdhothis");
                 Assert.Equal("3|150", Ui.Column(grid, "OVENID") + "|" + Ui.Column(grid, "HOTTIME"));
             });
@@ -220,7 +214,7 @@ namespace BelraNix.Tests
                 Ui.Dialogs.Enqueue(f =>
                 {
                     Dates(f, "udteStart", "udteEnd");
-                    Click(f, "tSpMenus", "QUERY");
+                    Ui.Click(f, "tSpMenus", "QUERY");
                     UltraGrid grid = Ui.Get<UltraGrid>(f, "uGrdpairehis");
                     history = Ui.Column(grid, "REPAIRPART") + "|" + Ui.Column(grid, "REASON") + "|" + Ui.Column(grid, "REPAIRTYPE") + "|" + Ui.Column(grid, "REPTIME") + "|" + Ui.Column(grid, "MATERIALREPLACING");
                     f.Close();

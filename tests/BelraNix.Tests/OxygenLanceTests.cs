@@ -31,12 +31,6 @@ namespace BelraNix.Tests
             return string.Join("|", keys.Select(k => row.Cells[k].Text));
         }
 
-        /// <summary>A click on a tool of the dialog's strip raises the strip's ItemClicked (Mono's PerformClick does not).</summary>
-        private static void Click(Form f, string item)
-        {
-            Ui.Click(Ui.Get<ToolStrip>(f, "toolStrip1"), item);
-        }
-
         [Fact]
         public void ListShowsLatestUseAndCutCountAndSelectingShowsTheRecord()
         {
@@ -89,12 +83,12 @@ namespace BelraNix.Tests
                     Ui.Get<UltraComboEditor>(f, "ucmeID").Text = "OXT9";
                     Ui.Get<UltraComboEditor>(f, "ucmeType").Value = "2";
                     Ui.Get<TextBox>(f, "txtAge").Text = "50";
-                    Click(f, "ADD");
+                    Ui.Click(f, "toolStrip1", "ADD");
                     Ui.Get<TextBox>(f, "txtMemo").Text = "新枪";
-                    Click(f, "EDIT");
+                    Ui.Click(f, "toolStrip1", "EDIT");
                     Ui.Get<UltraComboEditor>(f, "ucmeID").Text = "OXT2";
-                    Click(f, "DEL");
-                    Click(f, "CLOSE");
+                    Ui.Click(f, "toolStrip1", "DEL");
+                    Ui.Click(f, "toolStrip1", "CLOSE");
                 })));
                 Ui.Shell.Tool("Basicinfo").PerformClick();
                 Assert.Equal("氧枪［OXT9］新增成功！;氧枪［OXT9］信息修改成功！;确定要删除氧枪［OXT2］信息吗？;氧枪［OXT2］信息删除成功！", string.Join(";", Ui.Messages));
@@ -114,16 +108,16 @@ namespace BelraNix.Tests
                 Form f = Application.OpenForms.OfType<FrmOLUseDetailOperation>().Single();
                 Assert.Same(frm, f.Tag);
                 Ui.Get<UltraComboEditor>(f, "ucmeID").Text = "OXT2";
-                Click(f, "OFFLINE");
+                Ui.Click(f, "toolStrip1", "OFFLINE");
                 Ui.Get<UltraComboEditor>(f, "ucmeClass").Value = "3";
                 Ui.Get<TextBox>(f, "txtPosition").Text = "C位";
                 Ui.Get<TextBox>(f, "txtOven").Text = "5#转炉";
                 Ui.Get<UltraDateTimeEditor>(f, "udteBegin").DateTime = DateTime.Today.AddHours(9);
-                Click(f, "ONLINE");
+                Ui.Click(f, "toolStrip1", "ONLINE");
                 Assert.Equal("使用|C位|5#转炉|" + DateTime.Today.ToString("yyyy-MM-dd") + " 09:00:00|1", Show(Lance(frm, "OXT2"), "STATUS", "USETYPE", "NOWPOSITION", "BEGINTIME", "USETIMES"));
                 Ui.Get<UltraDateTimeEditor>(f, "udteEnd").DateTime = DateTime.Today.AddHours(10);
                 Ui.Get<TextBox>(f, "txtReason").Text = "漏水";
-                Click(f, "OFFLINE");
+                Ui.Click(f, "toolStrip1", "OFFLINE");
                 Assert.Equal("下线||", Show(Lance(frm, "OXT2"), "STATUS", "USETYPE", "NOWPOSITION"));
                 Assert.Equal("氧枪［OXT2］未在使用，不能下线！;氧枪［OXT2］上线成功！;氧枪［OXT2］下线成功！", string.Join(";", Ui.Messages));
             });

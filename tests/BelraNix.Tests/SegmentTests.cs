@@ -33,7 +33,6 @@ namespace BelraNix.Tests
 
         private static UltraGrid Grid(Form frm, string name) { return Ui.Get<UltraGrid>(frm, name); }
 
-        private static void Click(Form f, string button) { Ui.Get<Button>(f, button).PerformClick(); }
 
         [Fact]
         public void QueryListsTheFilteredSegments()
@@ -135,7 +134,7 @@ namespace BelraNix.Tests
                     Ui.Get<CheckBox>(f, "chkCCM").Checked = true;
                     Ui.Get<ComboBox>(f, "cmbCCM").Text = "3#连铸机";
                     Ui.Get<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(f, "udteQStartTime").DateTime = new DateTime(2024, 2, 1);
-                    Click(f, "btnselect");
+                    Ui.Get<Button>(f, "btnselect").PerformClick();
                     reasons = Ui.Column(Grid(f, "ulgridBaseInfo"), "维修原因");
                     f.Close();
                 });
@@ -155,15 +154,15 @@ namespace BelraNix.Tests
                 {
                     Ui.Get<TextBox>(f, "txtNo").Text = "SGT9";
                     Ui.Get<ComboBox>(f, "cmbType").Text = "方坯";
-                    Click(f, "btnAdd");
+                    Ui.Get<Button>(f, "btnAdd").PerformClick();
                     Ui.Get<TextBox>(f, "txtMemo").Text = "新段";
-                    Click(f, "btnEdit");
+                    Ui.Get<Button>(f, "btnEdit").PerformClick();
                     f.Close();
                 });
                 Ui.Shell.Tool("BaseInfo").PerformClick();
                 Assert.Equal("SGT1;SGT2;SGT9", Ui.Column(Grid(frm, "ulgridBaseInfo"), "扇形段编号"));
                 Assert.Equal("新段", Sql.Rows("select MEMO from DEV_SXD_BASE_INFO where ID = '3#连铸机SGT9'").Rows[0][0]);
-                Ui.Dialogs.Enqueue(f => { Click(f, "btnDel"); f.Close(); });
+                Ui.Dialogs.Enqueue(f => { Ui.Get<Button>(f, "btnDel").PerformClick(); f.Close(); });
                 Ui.Shell.Tool("BaseInfo").PerformClick();
                 Assert.Equal("SGT1;SGT2", Ui.Column(Grid(frm, "ulgridBaseInfo"), "扇形段编号"));
             });
@@ -181,9 +180,9 @@ namespace BelraNix.Tests
                 {
                     Ui.Get<ComboBox>(f, "cmbType").Text = "大修";
                     Ui.Get<TextBox>(f, "txtReason").Text = "轴承损坏";
-                    Click(f, "btnSend");
+                    Ui.Get<Button>(f, "btnSend").PerformClick();
                     sent = Ui.Column(Grid(frm, "ulgridBaseInfo"), "状态");
-                    Click(f, "btnBack");
+                    Ui.Get<Button>(f, "btnBack").PerformClick();
                     f.Close();
                 });
                 Ui.Shell.Tool("JJQWX").PerformClick();
@@ -209,7 +208,7 @@ namespace BelraNix.Tests
                     Ui.Get<ComboBox>(f, "cmbPos").Text = "7段";
                     Ui.Get<ComboBox>(f, "cbbBC").Text = "夜";
                     Ui.Get<ComboBox>(f, "cbbBB").Text = "丁";
-                    Click(f, "btnOK");
+                    Ui.Get<Button>(f, "btnOK").PerformClick();
                 });
                 Ui.DoubleClickRow(Grid(frm, "ulgridBaseInfo"), 1);
                 Assert.Equal("上线;上线", Ui.Column(Grid(frm, "ulgridBaseInfo"), "状态"));

@@ -131,9 +131,10 @@ namespace BelraNix.Tests
             return null;
         }
 
-        /// <summary>A mouse click on a ToolStrip item: its Click and the strip's ItemClicked (Mono's PerformClick raises only the first).</summary>
-        public static void Click(ToolStrip strip, string key)
+        /// <summary>A mouse click on an item of a form's ToolStrip: its Click and the strip's ItemClicked (Mono's PerformClick raises only the first).</summary>
+        public static void Click(Form form, string toolStrip, string key)
         {
+            ToolStrip strip = Get<ToolStrip>(form, toolStrip);
             strip.Items[key].PerformClick();
             Protected(strip, "OnItemClicked", new ToolStripItemClickedEventArgs(strip.Items[key]));
         }
