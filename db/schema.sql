@@ -340,7 +340,7 @@ create table DEV_GB_USE_DETAIL (
     RCTEMP numeric
 );
 
--- FrmTundishManage (issue 12): tundishes and their use records (ID = the tundish's ID, CYCID the
+-- FrmTundishManage: tundishes and their use records (ID = the tundish's ID, CYCID the
 -- cycle); the columns hold the texts the screen shows (status, caster, station, shift, reason)
 create table DEV_ZJB_BASE_INFO (
     ID varchar,
@@ -387,7 +387,7 @@ create table DEV_ZJB_USE_DETAIL (
     MEMO varchar
 );
 
--- FrmIronLadleManage (issue 15)
+-- FrmIronLadleManage
 -- Iron ladles' base data (FrmIronLadleManage, FrmILBaseInfo; the ladle lists of FrmILFireDetail and
 -- FrmILRepairDetail read LADLEID); a ladle's use cycles, repairs and bakings are DEV_TB_USE_DETAIL,
 -- DEV_TOOL_REPAIR (TOOLTYPEID '铁包') and DEV_TOOLFIRINGDETAIL (TOOLTYPE '铁包')
@@ -402,7 +402,7 @@ create table DEV_TB_BASE_INFO (
     MEMO varchar
 );
 
--- FrmOxygenLanceManage (issue 13)
+-- FrmOxygenLanceManage
 -- Brings each lance's cut count (CUTSULFUR, shown as 割硫次数) up to its number of use records, the
 -- count the lance list once took from DEV_YQ_USE_DETAIL; the screen calls it before every refresh.
 create or replace procedure UPDATE_YQ_BASE_CUT()
@@ -413,7 +413,7 @@ begin
 end;
 $$;
 
--- FrmSteelLadleMgt, frmPotSendArrivall (issues 5, 7)
+-- FrmSteelLadleMgt, frmPotSendArrivall
 -- A steel ladle's base data and current state: the 26 values of the ladle screen's save
 -- (InsertTPM_POTBASEINFO / UpdateTPM_POTBASEINFO) and the time it last arrived at a converter
 create table TPM_POTBASEINFO (

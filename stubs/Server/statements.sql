@@ -1,7 +1,7 @@
 -- Stand-in for the application server's keyed statements (see README): one block per key, "--@ key"
 -- then the SQL; :1..:n are bound values, {0}, {1} the fragments a doQuery call splices in.
 
--- FrmToolBaseInfo, FrmToolStuffBaseInfo, FrmToolRepairPositionInfo (issue 16)
+-- FrmToolBaseInfo, FrmToolStuffBaseInfo, FrmToolRepairPositionInfo
 --@ FrmToolStuffBaseInfo_Query1
 select distinct ITEMTYPENAME 材料类型 from DEV_ITEM_TYPE_INFO where ITEMTYPENAME is not null order by 1
 
@@ -12,7 +12,7 @@ from DEV_ITEM_TYPE_INFO where 1 = 1 {0} order by ITEMTYPENAME, FACTORY
 --@ FrmToolStuffBaseInfo_Insert
 insert into DEV_ITEM_TYPE_INFO (ITEMTYPEID, ITEMTYPENAME, FACTORY, TOOLTYPE, PARAID, MEMO) values (:1, :2, :3, :4, :5, :6)
 
--- FrmVTHotDetail (issue 17)
+-- FrmVTHotDetail
 --@ FrmVTHotDetail_Query1
 select distinct TANKCARID from DEV_ZKC_BASE_INFO where TANKCARID is not null order by TANKCARID
 
@@ -22,14 +22,14 @@ select t2.TANKCARID 槽车编号, t2.RHS_ID RH炉号, t1.BEGINTIME 烘烤开始�
 from DEV_TOOLFIRINGDETAIL t1, DEV_ZKC_BASE_INFO t2
 {0} order by t1.BEGINTIME desc
 
--- FrmTappingHole (issue 11)
+-- FrmTappingHole
 --@ FrmTapHoleOperate_Change
 with off_ as (update DEV_CGK_INFO set STATUS = '下线', TIME_OFF = to_date(:3, 'yyyy-MM-dd HH24:mi:ss'), SHIFT_OFF = :4, OPTOR_OFF = :5 where STATUS = '使用' and POSITION = :2)
 insert into DEV_CGK_INFO (ID_, CYCLE_, STATUS, POSITION, AGE_G, TIME_ON, SHIFT_ON, OPTOR_ON)
 select cast(:1 as varchar), nvl(max(CYCLE_), 0) + 1, '使用', cast(:2 as varchar), 0, to_date(:3, 'yyyy-MM-dd HH24:mi:ss'), cast(:4 as varchar), cast(:5 as varchar)
 from DEV_CGK_INFO where ID_ = :1
 
--- FrmTundishManage (issue 12)
+-- FrmTundishManage
 --@ FrmTundishManage_Query1
 select TUNDISHID from DEV_ZJB_BASE_INFO where cast(:1 as varchar) is null or CCM_ID = :1 order by length(TUNDISHID), TUNDISHID
 
@@ -55,7 +55,7 @@ from DEV_ZJB_USE_DETAIL t1, DEV_ZJB_BASE_INFO t2
 where t1.ID = t2.ID and t1.ID = :1 and (cast(:2 as varchar) is null or to_char(t1.UPLADLETIME, 'yyyy-MM-dd') between :2 and :3)
 order by t1.CYCID desc
 
--- FrmIronLadleManage (issue 15)
+-- FrmIronLadleManage
 --@ FrmIronLadleManage_Query1
 select LADLEID 铁包编号, STATUS 当前状态, IRONAGE 铁水包龄, SEMISTEELAGE 半钢包龄, MANUFACTURERS 生产厂家, TAREWEIGHT 皮重, MEMO 备注
 from DEV_TB_BASE_INFO order by LADLEID
@@ -95,7 +95,7 @@ select (select count(*) from DEV_TB_USE_DETAIL where LADLEID = :1)
 --@ FrmILBaseInfo_Delect
 delete from DEV_TB_BASE_INFO where LADLEID = :1
 
--- FrmSegMentManage (issue 10), with FrmSGRepairDetail, FrmSGBaseInfo, FrmSGRepair and FrmSG. Segment
+-- FrmSegMentManage, with FrmSGRepairDetail, FrmSGBaseInfo, FrmSGRepair and FrmSG. Segment
 -- states 0 下线, 1 上线, 2 维修, 3 备用; the roller makers are SCM_BASE_INFO rows of BASETYPE 40030410
 --@ FrmSegMentManage_Query1
 select BASECODE, BASENAME from SCM_BASE_INFO where BASETYPE = '40030410' order by BASENAME
@@ -193,7 +193,7 @@ update DEV_SXD_USE_DETAIL set NOWSTATUS = :2, ENDTIME = to_date(:3, 'yyyy-MM-dd 
 --@ FrmSG_Update
 update DEV_SXD_BASE_INFO set NOWSTATUS = :2, CCM_S_ID = :3, POSITION = :4 where ID = :1
 
--- FrmOxygenLanceManage (issue 13)
+-- FrmOxygenLanceManage
 --@ FrmOLBaseInfo_Query1
 select OXYGENLANCEID, STATUS, USEMAXTIME, YQTYPE, BUYDATE, MEMO, PARAID from DEV_YQ_BASE_INFO where OXYGENLANCEID = :1
 
@@ -225,13 +225,13 @@ where RECRODID = (select max(RECRODID) from DEV_YQ_USE_DETAIL where OXYGENLANCEI
 --@ FrmOLUseDetailOperation_Status
 update DEV_YQ_BASE_INFO set STATUS = :2 where OXYGENLANCEID = :1
 
--- FrmEquipStopLog (issue 14)
+-- FrmEquipStopLog
 --@ FrmSplitUtil_Split
 with first_ as (update DEV_EQUIPSTOP_LOG set ENDTIME = to_date(:2, 'YYYY-MM-DD HH24:MI:SS'), SPLITMAN = :3, SPLITTIME = SYSDATE where SYSGUID = :4)
 insert into DEV_EQUIPSTOP_LOG (SYSGUID, STATIONCODE, SHIFTCLASS, SHIFTGROUP, STOPTYPE, STARTTIME, ENDTIME, REMARK, STOP_MSG, FLAG, OPTMAN, OPTDATE, SPLITMAN, SPLITTIME)
 select :1, STATIONCODE, SHIFTCLASS, SHIFTGROUP, STOPTYPE, to_date(:2, 'YYYY-MM-DD HH24:MI:SS'), ENDTIME, REMARK, STOP_MSG, FLAG, OPTMAN, OPTDATE, :3, SYSDATE
 from DEV_EQUIPSTOP_LOG where SYSGUID = :4
--- ladle dialogs and histories (issue 6)
+-- frmhot, frmpotrepaire, frmpotrank, frmhothis, frmrepairehis, frmworkhis (the ladle screen's dialogs)
 --@ frmhot_Add
 insert into DEV_TOOLFIRINGDETAIL (FIRINGID, TOOLTYPE, FIRINGTOOLID, OVENID, BEGINTIME, ENDTIME, HOTTIME)
 values ((select nvl(max(FIRINGID),0)+1 from DEV_TOOLFIRINGDETAIL), '0', :1, :2, :3, :4, :5)
@@ -274,7 +274,7 @@ select LADLEID, HEATNO, NOWSTATUS, LVL, AGE, CVTPOS, TAPPINGSTARTTIME, TAPPINGEN
 from DEV_GB_USE_DETAIL {0}
 order by LADLEID, CYCID desc
 
--- FrmSteelLadleMgt, frmPotSendArrivall (issues 5, 7)
+-- FrmSteelLadleMgt, frmPotSendArrivall
 --@ FrmSteelLadleMgt_Query1
 select LADLEID, LVL, HEATNO, STATUS, POTSTATUS, USETIMES, NOWPOSITION, CVTPOS, CURRSTEELWEIGHT, STEELACCOUNT, CURRARRIVETIME
 from TPM_POTBASEINFO order by LADLEID
@@ -363,7 +363,7 @@ delete from DEV_GB_USE_DETAIL where LADLEID = :1 and CYCID = :2
 --@ GBToolSendDTeail_Del
 delete from DEV_TOOLSENDDETAIL where SENDTOOLID = :1 and SENDID = :2
 
--- FrmCrystallizerManage, FrmCrystallizerManageBP (issues 8, 9)
+-- FrmCrystallizerManage, FrmCrystallizerManageBP
 -- Crystallizer numbers of a caster (all casters when none is given), and of the 1# and 2# casters
 --@ CRYSTALLIZERID.select
 select CRYSTALLIZERID from DEV_JJQ_BASE_INFO where cast(:1 as varchar) is null or CCM_ID = :1

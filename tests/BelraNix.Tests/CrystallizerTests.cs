@@ -9,7 +9,7 @@ using Xunit;
 
 namespace BelraNix.Tests
 {
-    /// <summary>FrmCrystallizerManage (issue 8) and FrmCrystallizerManageBP (issue 9); rows numbered CR*, caster 1#连铸机.</summary>
+    /// <summary>FrmCrystallizerManage and FrmCrystallizerManageBP; rows numbered CR*, caster 1#连铸机.</summary>
     public class CrystallizerTests : IDisposable
     {
         private const string CCM = "1#连铸机";
@@ -63,7 +63,7 @@ namespace BelraNix.Tests
             return frm;
         }
 
-        // ---- FrmCrystallizerManage (issue 8)
+        // ---- FrmCrystallizerManage
 
         [Fact]
         public void ListFiltersByCasterAndColoursByStatus()
@@ -301,7 +301,7 @@ namespace BelraNix.Tests
             Assert.Equal("0|S4|32|1", Scalar("select NOWSTATUS || '|' || CCM_S_ID || '|' || CLASS || '|' || count(ENDTIME) over () from DEV_JJQ_USE_DETAIL where CRYSTALLIZERID = 'CR-CR1' and CYCID = 2"));
         }
 
-        // ---- FrmCrystallizerManageBP (issue 9)
+        // ---- FrmCrystallizerManageBP
 
         [Fact]
         public void PlateListFiltersByCasterAndColoursByStatus()

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace BelraNix.Tests
 {
-    /// <summary>The steel-ladle screen (issue 5) and its send / arrival dialog (issue 7).</summary>
+    /// <summary>The steel-ladle screen and its send / arrival dialog.</summary>
     public class LadleTests
     {
         private static void Ladle(string id, string status, string lvl = "B")

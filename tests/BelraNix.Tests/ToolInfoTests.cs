@@ -9,7 +9,7 @@ using Xunit;
 
 namespace BelraNix.Tests
 {
-    /// <summary>FrmToolBaseInfo and the material / repair-position dialogs it opens (issue 16).</summary>
+    /// <summary>FrmToolBaseInfo and the material / repair-position dialogs it opens.</summary>
     public class ToolInfoTests
     {
         private const string Materials = "select ITEMTYPEID, TOOLTYPE, PARAID, MEMO from DEV_ITEM_TYPE_INFO where ITEMTYPENAME = :1 and FACTORY = :2";

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace BelraNix.Tests
 {
-    /// <summary>FrmVTHotDetail, the vacuum-tank baking records (issue 17).</summary>
+    /// <summary>FrmVTHotDetail, the vacuum-tank baking records.</summary>
     public class VTHotDetailTests
     {
         [Fact]
