@@ -11,7 +11,7 @@ using Xunit;
 
 namespace BelraNix.Tests
 {
-    /// <summary>The steel-ladle screen (issue 5) and its send / arrival dialog (issue 7).</summary>
+    /// <summary>The steel-ladle screen and its send / arrival dialog.</summary>
     public class LadleTests
     {
         private static void Ladle(string id, string status, string lvl = "B")
@@ -298,6 +298,25 @@ namespace BelraNix.Tests
             Assert.Equal(new object[] { "TL10000001", 8m, "TL40030407" }, use.ItemArray);
             var pot = Sql.Rows("select CVTPOS, NOWPOSITION, SLEEKTIMES from TPM_POTBASEINFO where LADLEID = 'TL-S1'").Rows[0];
             Assert.Equal(new object[] { "1", "行车吊包", 0m }, pot.ItemArray);
+        }
+
+        [Fact]
+        public void SendsFromTheArrivalDialog()
+        {
+            SendData();
+            Ladle("TL-S3", "待用");
+            Ui.Run(() =>
+            {
+                FrmSteelLadleMgt frm = Open();
+                Ui.Dialogs.Enqueue(f =>
+                {
+                    Ui.Get<Control>(f, "cmbNoLadle").Text = "TL-S3";
+                    Ui.Get<Button>(f, "btnOK").PerformClick();
+                });
+                Tool(frm, "ultraToolbarsManager1", "PotArrival").PerformClick();
+                Assert.Empty(Ui.Messages);
+                Assert.Equal("在用", Row(Ui.Get<UltraGrid>(frm, "ultraGrid1"), "TL-S3").Cells["POTSTATE"].Text);
+            });
         }
 
         [Fact]
