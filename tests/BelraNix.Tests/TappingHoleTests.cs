@@ -114,6 +114,7 @@ namespace BelraNix.Tests
                 Ui.DoubleClickRow(Ui.Get<UltraGrid>(frm, "ultraGrid1"), 0);
                 Assert.Equal("1#转炉出钢口更换成功！", Ui.Messages[1]);
                 Assert.Contains("1TH2", Ui.Column(Ui.Get<UltraGrid>(frm, "ultraGrid2"), "出钢口编号"));
+                Assert.Equal("1TH2", Ui.Get<UltraGrid>(frm, "ultraGrid1").Rows[0].Cells["出钢口编号"].Text);
             });
             Assert.Equal("1TH1 1 下线 32;1TH2 1 使用 32", Texts("select ID_ || ' ' || CYCLE_ || ' ' || STATUS || ' ' || coalesce(SHIFT_OFF, SHIFT_ON) from DEV_CGK_INFO where POSITION = '1#转炉' and ID_ like '_TH%' order by ID_"));
         }
