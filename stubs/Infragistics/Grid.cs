@@ -294,11 +294,12 @@ namespace Infragistics.Win.UltraWinGrid
 
         private bool AllowRowFiltering { get { return layout.Override.AllowRowFiltering == DefaultableBoolean.True; } }
 
-        /// <summary>A filter box for each column, keeping the values typed for its key.</summary>
+        /// <summary>A filter box for each column, in place of the old ones, keeping the values typed for its key.</summary>
         private void MakeFilterBoxes()
         {
             Dictionary<string, string> typed = filterRow.Controls.Cast<Control>().ToDictionary(b => b.Name, b => b.Text);
-            filterRow.Controls.Clear();
+            foreach (Control old in filterRow.Controls.Cast<Control>().ToList())
+                old.Dispose();
             foreach (DataGridViewColumn viewColumn in view.Columns)
             {
                 string text;
