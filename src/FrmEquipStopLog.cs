@@ -727,6 +727,7 @@ namespace Core.IxvoZa.Client.BelraNix
             form2.Location = GetChildWindowLocation(form2.Size);
             form2.StartPosition = FormStartPosition.CenterParent;
             form2.ShowDialog();
+            form2.Dispose();
         }
 
 
