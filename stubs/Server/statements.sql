@@ -392,8 +392,8 @@ order by t.CCM_ID, 状态, length(t.CRYSTALLIZERID), t.CRYSTALLIZERID
 --@ FrmCrystallizerManageBP_GetUseInfo.Select
 select t2.CRYSTALLIZERID 结晶器编号, t1.CYCID 周期编号, t1.NOWPOSITION 铸机号, t1.CCM_S_ID 流号, t1.CRYSTALLIZERID ID,
        case t1.NOWSTATUS when '0' then '下线' when '1' then '上线' when '2' then '维修' when '3' then '备用' end 状态,
-       case substr(t1.CLASS, 1, 1) when '1' then '白' when '2' then '中' when '3' then '夜' end ||
-       case substr(t1.CLASS, 2, 1) when '1' then '甲' when '2' then '乙' when '3' then '丙' when '4' then '丁' end 班别,
+       concat(case substr(t1.CLASS, 1, 1) when '1' then '白' when '2' then '中' when '3' then '夜' end,
+       case substr(t1.CLASS, 2, 1) when '1' then '甲' when '2' then '乙' when '3' then '丙' when '4' then '丁' end) 班别,
        t1.AGE 通钢量, case t1.TYPE when '1' then '板坯' when '2' then '方坯' end 类型, t1.WIMBLE_E "倒锥度值(东)",
        t1.USETIMES 使用炉数, t1.GRUDE 钢种, t1.JJQSECTION 断面, t1.WIMBLE_W "倒锥度值(西)", t1.ANGLESLOT 角缝,
        t1.MOULDNUMBER 连浇炉数, t1.CAPTAIN 机长, t1.SURFACEMAN 维护人员,

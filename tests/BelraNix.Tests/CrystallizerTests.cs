@@ -328,12 +328,15 @@ namespace BelraNix.Tests
             Use("CR1", 3, "1");
             Repair(8101, "CR1", "漏水");
             Repair(8102, "CR1", "磨损");
+            Sql.Exec("update DEV_JJQ_USE_DETAIL set CLASS = '2', OUTAGE = 'W2' where CRYSTALLIZERID = 'CR-CR1' and CYCID = 2");
             Ui.Run(() =>
             {
                 FrmCrystallizerManageBP frm = Open<FrmCrystallizerManageBP>("Query", "CR1");
                 Assert.Equal("3;2", Ui.Column(Ui.Get<UltraGrid>(frm, "ulgridUseInfo"), "周期编号"));
                 Assert.Equal("磨损", Ui.Get<TextBox>(frm, "tbReason1").Text);
                 Assert.Equal("W1|7|5|200|1200|白|甲", string.Join("|", new[] { "tbNO1", "tbCS1", "tbCS5", "tbDM", "txtWidth", "cbbBC", "cbbBB" }.Select(n => Ui.Get<Control>(frm, n).Text)));
+                Ui.Get<UltraGrid>(frm, "ulgridUseInfo").Rows[1].Activate();
+                Assert.Equal("中||W2", string.Join("|", new[] { "cbbBC", "cbbBB", "tbNO1" }.Select(n => Ui.Get<Control>(frm, n).Text)));
                 Assert.Empty(Ui.Messages);
             });
         }
