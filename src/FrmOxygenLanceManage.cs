@@ -104,7 +104,7 @@ namespace Core.IxvoZa.Client.BelraNix
                 // that "10" beats "9". The (+) outer joins keep lances that have no usage records.
                 // Furnace and position are shown only for lances whose Status is '使用'.
                 string ssql = "select t1.OxygenLanceID,case t1.Status when '使用' then t2.NOWPOSITION end usetype,case t1.Status when '使用' then t2.OVENID end nowposition,t1.Status,t1.usemaxtime,case t1.yqtype when '1' then '" 
-                    + "炼钢" + "' when '2' then '" + "提钒" + "' end yqtype,to_char(t1.BuyDate, 'yyyy-mm-dd') BuyDate,to_char(T3.BEGINTIME, 'yyyy-mm-dd HH:mi:ss') BEGINTIME,to_char(T3.ENDTIME, 'yyyy-mm-dd HH:mi:ss') ENDTIME,CUTSULFUR USETIMES,t1.Memo,t1.ParaID " +
+                    + "炼钢" + "' when '2' then '" + "提钒" + "' end yqtype,to_char(t1.BuyDate, 'yyyy-mm-dd') BuyDate,to_char(T3.BEGINTIME, 'yyyy-mm-dd HH24:mi:ss') BEGINTIME,to_char(T3.ENDTIME, 'yyyy-mm-dd HH24:mi:ss') ENDTIME,CUTSULFUR USETIMES,t1.Memo,t1.ParaID " +
                     "from DEV_YQ_Base_Info t1,(select * from DEV_YQ_USE_DETAIL where RECRODID in (select max(to_number(RECRODID)) from DEV_YQ_USE_DETAIL group by OXYGENLANCEID)) t2, (select  OXYGENLANCEID,count(*) USETIMES,max(BEGINTIME)BEGINTIME,max(ENDTIME)ENDTIME from DEV_yq_use_detail group by OXYGENLANCEID )t3 where t1.OXYGENLANCEID = t2.OXYGENLANCEID(+) and t1.oxygenlanceid = t3.oxygenlanceid(+) order by t1.Status,case t1.Status when '"
                     + "使用" + "' then t2.OVENID else '' end,case t1.Status when '" + "使用" + "' then t2.NOWPOSITION else '' end,length(t1.OxygenLanceID),t1.OxygenLanceID";
                 
@@ -207,7 +207,7 @@ namespace Core.IxvoZa.Client.BelraNix
             // Single quotes are doubled so the ID can sit inside the SQL string literals below.
             string sqlLanceID = oxygenLanceID.Replace("'", "''");
             //1、上一次使用记录的一行数据
-            string sql = "select RECRODID,OXYGENLANCEID,CLASS,NOWPOSITION,OVENID,NOWSTATUS,USETIMES,to_char(BEGINTIME, 'yyyy-mm-dd HH:mi:ss') BEGINTIME,to_char(ENDTIME, 'yyyy-mm-dd HH:mi:ss') ENDTIME,REASON,SPOUTFACTORY,FLUX,MEMO " +
+            string sql = "select RECRODID,OXYGENLANCEID,CLASS,NOWPOSITION,OVENID,NOWSTATUS,USETIMES,to_char(BEGINTIME, 'yyyy-mm-dd HH24:mi:ss') BEGINTIME,to_char(ENDTIME, 'yyyy-mm-dd HH24:mi:ss') ENDTIME,REASON,SPOUTFACTORY,FLUX,MEMO " +
                 " from DEV_yq_use_detail t where t.oxygenlanceid='" + sqlLanceID + "' and t.RECRODID=(select max(to_number(g.RECRODID)) from DEV_yq_use_detail g where g.oxygenlanceid='" + sqlLanceID + "')";
             CoreClientParam certalen = new CoreClientParam();
             certalen.ServerName = "Core.IxvoZa.Server.DEV.Methods.DEVPublicMethods";//设置Server Assembly中的类

@@ -46,6 +46,9 @@ namespace BelraNix.Tests
                 Assert.Equal("9002|A位|4#转炉", Show(use.Rows[0], "RECRODID", "NOWPOSITION", "OVENID"));
                 Lance(frm, "OXT2").Activate();
                 Assert.Equal(0, use.Rows.Count);
+                Sql.Exec("update DEV_YQ_USE_DETAIL set BEGINTIME = :1 where RECRODID = 9002", DateTime.Today.AddHours(14.5));
+                Lance(frm, "OXT1").Activate();
+                Assert.Equal(today + "14:30:00", use.Rows[0].Cells["BEGINTIME"].Text);
                 Assert.Empty(Ui.Messages);
             });
         }
