@@ -88,8 +88,9 @@ namespace Core.IxvoZa.Client.BelraNix
                     this.uGrdSendHiy.DataSource = ds;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
