@@ -768,6 +768,8 @@ namespace Core.IxvoZa.Client.BelraNix
                     mrw.ShowDialog();
                     break;
                 case "fore":
+                    if (this.ultraGrid1.Rows.Count == 0)
+                        break;
                     if (this.ultraGrid1.ActiveRow == null)
                     {
                         this.ultraGrid1.Rows[0].Activate();
@@ -785,6 +787,8 @@ namespace Core.IxvoZa.Client.BelraNix
                     }
                     break;
                 case "next":
+                    if (this.ultraGrid1.Rows.Count == 0)
+                        break;
                     if (this.ultraGrid1.ActiveRow == null)
                     {
                         this.ultraGrid1.Rows[0].Activate();

@@ -228,6 +228,19 @@ namespace BelraNix.Tests
         }
 
         [Fact]
+        public void ForeAndNextDoNothingWhenThereIsNoLadle()
+        {
+            Sql.Exec("delete from TPM_POTBASEINFO");
+            Ui.Run(() =>
+            {
+                FrmSteelLadleMgt frm = Open();
+                Tool(frm, "ultraToolbarsManager2", "next").PerformClick();
+                Tool(frm, "ultraToolbarsManager2", "fore").PerformClick();
+                Assert.Null(Ui.Get<UltraGrid>(frm, "ultraGrid1").ActiveRow);
+            });
+        }
+
+        [Fact]
         public void ReadOnlyKeyHidesAndRefusesTheChangingTools()
         {
             Ladle("TL-R1", "待用");
