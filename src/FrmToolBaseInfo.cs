@@ -51,6 +51,11 @@ namespace Core.IxvoZa.Client.BelraNix
             string fault = "";
             object objReturn = ClientCommon._RemotingHelp.ExecuteMethod(msg, ref fault);
             ds = (System.Data.DataSet)objReturn;
+            if (ds == null)
+            {
+                MessageBox.Show(fault);
+                return;
+            }
             this.cboQToolType.DataSource = ds.Tables[0];
             this.cboQToolType.DisplayMember = "基础名称";
         }
