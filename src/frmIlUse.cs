@@ -84,12 +84,11 @@ namespace Core.IxvoZa.Client.BelraNix
                 dsUse.Dispose();
             }
 
-            // With blOp false the cached rows are not read again. The cycle list and its indexes
-            // stay as they were.
+            // With blOp false the rows are read again but the cycle list is not rebound. The cycle
+            // list and its indexes stay as they were.
+            dsUse = DataBase.OpenClient(strUse);
             if (blOp)
             {
-                dsUse = DataBase.OpenClient(strUse);
-
                 //绑定周期
                 cboCyc.DataSource = dsUse.Tables[0];
                 cboCyc.DisplayMember = "cycid";
@@ -173,8 +172,8 @@ namespace Core.IxvoZa.Client.BelraNix
                     + "VALUES('" + txtLadleUseNum.Text.Replace("'", "''") + "'," +
                     "(SELECT nvl(MAX(cycid),0)+1 FROM DEV_TB_Use_Detail WHERE ladleid='" + txtLadleUseNum.Text.Replace("'", "''") + "')," +
                     "'" + cboNowPosition.Text.Replace("'", "''") + "','" + txtPositionID.Text.Replace("'", "''") + "','" + txtIronInstance.Text.Replace("'", "''") + "','" + txtCurAge.Text.Replace("'", "''") + "',"
-                    + "to_date('" + dtpUseStartTime.Value.ToString() + "','yyyy-MM-dd HH24:Mi:ss')," +
-                    "to_date('" + dtpUseEndTime.Value.ToString() + "','yyyy-MM-dd HH24:Mi:ss')," +
+                    + "to_date('" + dtpUseStartTime.Value.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "','yyyy-MM-dd HH24:Mi:ss')," +
+                    "to_date('" + dtpUseEndTime.Value.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "','yyyy-MM-dd HH24:Mi:ss')," +
                     "'" + txtRionQdy.Text.Replace("'", "''") + "','" + txtInstance.Text.Replace("'", "''") + "','" + cboIsNew.Text.Replace("'", "''") + "','" + txtUseDetailMemo.Text.Replace("'", "''") + "')";
 
 
@@ -212,8 +211,8 @@ namespace Core.IxvoZa.Client.BelraNix
                             + "positionid='" + txtPositionID.Text.Replace("'", "''") + "'," 
                             + "waterinstance='" + txtIronInstance.Text.Replace("'", "''") + "'," 
                             + "age='" + txtCurAge.Text.Replace("'", "''") + "'," 
-                            + "begintime=To_date('" + dtpUseStartTime.Value.ToString() + "','yyyy-MM-dd HH24:Mi:ss'),"
-                            + "endtime=To_date('" + dtpUseEndTime.Value.ToString() + "','yyyy-MM-dd HH24:Mi:ss'),"
+                            + "begintime=To_date('" + dtpUseStartTime.Value.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "','yyyy-MM-dd HH24:Mi:ss'),"
+                            + "endtime=To_date('" + dtpUseEndTime.Value.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "','yyyy-MM-dd HH24:Mi:ss'),"
                             + "btl='" + txtRionQdy.Text.Replace("'", "''") + "'," 
                             + "instance='" + txtInstance.Text.Replace("'", "''") + "'," 
                             + "isnewe='" + cboIsNew.Text.Replace("'", "''") + "'," 

@@ -193,7 +193,7 @@ namespace BelraNix.Tests
             Sql.Exec("insert into SCM_BASE_INFO (BASECODE, BASENAME, BASETYPE) values ('IL7P', 'IL7站', '8002')");
             Sql.Exec("delete from DEV_TB_USE_DETAIL where LADLEID = 'IL7'");
             Sql.Exec("insert into DEV_TB_USE_DETAIL (LADLEID, CYCID, AGE, BEGINTIME, ENDTIME) values ('IL7', 1, '10', :1, :1)", DateTime.Today);
-            string browsed = null;
+            string browsed = null, edited = null;
             Ui.Run(() =>
             {
                 OpenAt("IL7");
@@ -206,6 +206,9 @@ namespace BelraNix.Tests
                     Ui.Get<TextBox>(f, "txtUseDetailMemo").Text = "换衬";
                     Ui.Click(f, "toolStrip1", "EDIT");
                     Ui.Get<ComboBox>(f, "cboCyc").SelectedIndex = 1;
+                    Ui.Get<ComboBox>(f, "cboCyc").SelectedIndex = 0;
+                    edited = Ui.Get<TextBox>(f, "txtUseDetailMemo").Text;
+                    Ui.Get<ComboBox>(f, "cboCyc").SelectedIndex = 1;
                     Ui.Click(f, "toolStrip1", "DEL");
                     Ui.Click(f, "toolStrip1", "CLOSE");
                 });
@@ -213,6 +216,7 @@ namespace BelraNix.Tests
                 Assert.Equal(new[] { "添加数据成功！", "修改数据成功！", "真的删除该记录么？", "删除数据成功！" }, Ui.Messages);
             });
             Assert.Equal("1 10", browsed);
+            Assert.Equal("换衬", edited);
             DataTable t = Sql.Rows("select CYCID, AGE, NOWPOSITION, MEMO from DEV_TB_USE_DETAIL where LADLEID = 'IL7'");
             Assert.Equal("2|11|IL7站|换衬", string.Join("|", t.Rows[0].ItemArray));
             Assert.Equal(1, t.Rows.Count);
