@@ -77,6 +77,7 @@ namespace Core.IxvoZa.Client.BelraNix
             catch (Exception e)
             {
                 string inst = e.Message;
+                MessageBox.Show(inst);
             }
         }
 
