@@ -117,13 +117,13 @@ namespace Core.IxvoZa.Client.BelraNix
             //起始时间
             if (chkQStartTime.Checked == true)
             {
-                strSQL = strSQL + " AND begintime>=To_date('" + dtpQStartTime.Value.ToString() + "','yyyy-MM-dd HH24:mi:ss')";
+                strSQL = strSQL + " AND begintime>=To_date('" + dtpQStartTime.Value.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "','yyyy-MM-dd HH24:mi:ss')";
             }
             // Both bounds are tested against begintime, so a baking falls inside the range by when
             // it started, whatever its end time.
             if (chkQEndTime.Checked == true)
             {
-                strSQL = strSQL + " AND begintime<=To_date('" + dtpQEndTime.Value.ToString() + "','yyyy-MM-dd HH24:mi:ss')";
+                strSQL = strSQL + " AND begintime<=To_date('" + dtpQEndTime.Value.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "','yyyy-MM-dd HH24:mi:ss')";
             }
 
             //2个时间如果都被指定,那么起始时间应小于结束时间

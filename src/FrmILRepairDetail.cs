@@ -58,11 +58,11 @@ namespace Core.IxvoZa.Client.BelraNix
                 // The start bound filters repairtime (sent for repair) and the end bound filters
                 // repairedtime (repaired), so both together select records sent after start and
                 // repaired before end.
-                strSql_S += " AND repairtime>=To_date('" + dtpQStartTime.Value.ToString() +"','yyyy-MM-dd HH24:mi:ss')";
+                strSql_S += " AND repairtime>=To_date('" + dtpQStartTime.Value.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) +"','yyyy-MM-dd HH24:mi:ss')";
             }
             if (chkQEndTime.Checked)
             {
-                strSql_S += " AND repairedtime<=To_date('" + dtpQEndTime.Value.ToString() + "','yyyy-MM-dd HH24:mi:ss')";
+                strSql_S += " AND repairedtime<=To_date('" + dtpQEndTime.Value.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "','yyyy-MM-dd HH24:mi:ss')";
 
             }
             // When start is later than end, the query is skipped and the grid keeps its previous
