@@ -96,8 +96,9 @@ namespace Core.IxvoZa.Client.BelraNix
                 }
                 #endregion
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 

@@ -76,8 +76,9 @@ namespace Core.IxvoZa.Client.BelraNix
                     uGrdpairehis.DataSource = _dsMain;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         #endregion

@@ -55,8 +55,9 @@ namespace Core.IxvoZa.Client.BelraNix
                     uGrdkHIS.DataSource = _dsMain;
 
             }
-            catch
+            catch (System.Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
 
         }
