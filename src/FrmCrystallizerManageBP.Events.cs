@@ -205,7 +205,7 @@ namespace Core.IxvoZa.Client.BelraNix
                 
                 // The section is stored as two numbers joined by an uppercase 'X'. For example,
                 // "200X1200" gives tbDM "200" and txtWidth "1200".
-                if (((object)rows.Cells["断面"].Value).ToString () != "")
+                if (rows.Cells["断面"].Value.ToString () != "")
                 {
                     TM = Convert.ToString(rows.Cells["断面"].Value).Split('X');
                     tbDM.Text = TM[0];
