@@ -192,9 +192,8 @@ namespace Core.IxvoZa.Client.BelraNix
                 cbbPos.Text = Convert.ToString(rows.Cells["流号"].Value);
                 // 班别 holds two characters that are split across two boxes. For example, "AB" puts
                 // "A" in cbbBC and "B" in cbbBB.
-                string strBB = Convert.ToString(rows.Cells["班别"].Value);
-                cbbBC.Text = strBB.Length > 0 ? strBB.Substring(0, 1) : "";
-                cbbBB.Text = strBB.Length > 1 ? strBB.Substring(1, 1) : "";
+                cbbBC.Text = Convert.ToString(rows.Cells["班别"].Value).PadRight(2).Substring(0, 1).Trim();
+                cbbBB.Text = Convert.ToString(rows.Cells["班别"].Value).PadRight(2).Substring(1, 1).Trim();
                 tbTGL.Text = Convert.ToString(rows.Cells["通钢量"].Value);
                 cbbStatus.Text = Convert.ToString(rows.Cells["状态"].Value);
                 cbbType.Text = Convert.ToString(rows.Cells["类型"].Value);
